@@ -1,0 +1,45 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+using System.Linq;
+using NORSATIX.Privivel.CreditTool.Common;
+
+namespace NORSATIX.Privivel.Example
+{
+    /// <summary>
+    /// The library example: creates a database from the shipped scripts beside the program, calls
+    /// each job of the library parts once and prints what comes back.
+    /// </summary>
+    public static class Program
+    {
+        public static void Main()
+        {
+            var folder = AppDomain.CurrentDomain.BaseDirectory;
+            AppDomain.CurrentDomain.SetData("DataDirectory", folder);
+            CreateDatabase(Path.Combine(folder, "example.db"), "schema.sql", "data.sql");
+
+            Console.WriteLine("J1 users of role Analytik: " + string.Join(", ", CommonUserDirectory.GetUsersByRole("Analytik").Select(u => u.ShortName)));
+            Console.WriteLine("J1 users 1 and 2 share a group: " + CommonUserDirectory.AreUsersInSameGroup(1, 2));
+            Console.WriteLine("J1 users 1 and 3 share a group: " + CommonUserDirectory.AreUsersInSameGroup(1, 3));
+            Console.WriteLine("J1 user 3: " + CommonUserDirectory.GetUser(3).ShortName);
+            Console.WriteLine("J2 partner 200: " + SubjectDirectoryAdapter.GetPartnerByIdPartner(200, "novak").Name);
+            Console.WriteLine("J2 partner id of 'Alfa s.r.o.': " + SubjectDirectoryAdapter.FindPartnerByIdent("Alfa s.r.o.", "novak"));
+            Console.WriteLine("J2 partner id of IČO 87654321: " + SubjectDirectoryAdapter.FindPartnerByIdent("87654321", "novak"));
+            Console.WriteLine("J3 template folder: " + GlobalParameters.AdresarSablon);
+            Console.WriteLine("J3 temporary folder: " + GlobalParameters.TemporaryDirectoryPath);
+            Console.WriteLine("J3 persist temporary files: " + DebugParameters.PersistTemporaryFiles + ", logging: " + DebugParameters.EnableLogging);
+        }
+
+        private static void CreateDatabase(string file, params string[] scripts)
+        {
+            File.Delete(file);
+            using (var connection = new SQLiteConnection("Data Source=" + file))
+            {
+                connection.Open();
+                foreach (var script in scripts)
+                    using (var command = new SQLiteCommand(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, script)), connection))
+                        command.ExecuteNonQuery();
+            }
+        }
+    }
+}

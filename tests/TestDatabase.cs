@@ -1,0 +1,53 @@
+using System;
+using System.Data.SQLite;
+using System.IO;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace NORSATIX.Privivel.Tests
+{
+    /// <summary>
+    /// A fresh SQLite database in its own folder, made from the shipped schema scripts; the
+    /// connection strings of App.config find it through |DataDirectory|.
+    /// </summary>
+    public sealed class TestDatabase : IDisposable
+    {
+        public string Folder { get; } = Path.Combine(Path.GetTempPath(), "privivel-" + Guid.NewGuid().ToString("N"));
+
+        public TestDatabase()
+        {
+            Directory.CreateDirectory(Folder);
+            AppDomain.CurrentDomain.SetData("DataDirectory", Folder + Path.DirectorySeparatorChar);
+        }
+
+        public TestDatabase Script(string file, string scriptName)
+        {
+            Execute(file, File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, scriptName)));
+            return this;
+        }
+
+        public void Execute(string file, string sql)
+        {
+            using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(Folder, file)))
+            using (var command = new SQLiteCommand(sql, connection))
+            {
+                connection.Open();
+                command.ExecuteNonQuery();
+            }
+        }
+
+        public static TestDatabase Common(string data = null)
+        {
+            var database = new TestDatabase().Script("common.db", "schema.sql");
+            if (data != null)
+                database.Execute("common.db", data);
+            return database;
+        }
+
+        public void Dispose()
+        {
+            SQLiteConnection.ClearAllPools();
+            Directory.Delete(Folder, true);
+        }
+    }
+}
