@@ -2,6 +2,7 @@ using System;
 using System.Data.SQLite;
 using System.IO;
 using System.Linq;
+using NORSATIX.Privivel.Common.Bll;
 using NORSATIX.Privivel.CreditTool.Common;
 
 namespace NORSATIX.Privivel.Example
@@ -17,6 +18,7 @@ namespace NORSATIX.Privivel.Example
             var folder = AppDomain.CurrentDomain.BaseDirectory;
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
             CreateDatabase(Path.Combine(folder, "example.db"), "schema.sql", "data.sql");
+            CreateDatabase(Path.Combine(folder, "registers.db"), "registers.sql", "registers-data.sql");
 
             Console.WriteLine("J1 users of role Analytik: " + string.Join(", ", CommonUserDirectory.GetUsersByRole("Analytik").Select(u => u.ShortName)));
             Console.WriteLine("J1 users 1 and 2 share a group: " + CommonUserDirectory.AreUsersInSameGroup(1, 2));
@@ -28,6 +30,11 @@ namespace NORSATIX.Privivel.Example
             Console.WriteLine("J3 template folder: " + GlobalParameters.AdresarSablon);
             Console.WriteLine("J3 temporary folder: " + GlobalParameters.TemporaryDirectoryPath);
             Console.WriteLine("J3 persist temporary files: " + DebugParameters.PersistTemporaryFiles + ", logging: " + DebugParameters.EnableLogging);
+            Console.WriteLine("J8 currencies valid today: " + string.Join(", ", Registers.GetCurrencyList().Select(c => c.Code)));
+            Console.WriteLine("J8 collateral type NEM: " + Registers.GetCollateralTypeByCode("NEM").Name);
+            Console.WriteLine("J9 currencies of scheme code 10: " + string.Join(", ", Registers.GetCurrencyListBySchemeCode(10).Select(c => c.Code)));
+            Console.WriteLine("J9 repayment frequencies: " + string.Join(", ", Registers.GetFrequencyList(true).Select(f => f.Code)));
+            Console.WriteLine("J10 statuses: " + string.Join(", ", Bll.StatusCache.Select(s => s.Name)) + "; user: " + Bll.CurrentUserName);
         }
 
         private static void CreateDatabase(string file, params string[] scripts)

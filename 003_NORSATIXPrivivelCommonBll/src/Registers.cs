@@ -1603,6 +1603,28 @@ namespace NORSATIX.Privivel.Common.Bll
                 .ToList();
         }
 
+        /// <summary>
+        /// A null account type gives an empty list. The rate codes are reached through the rate
+        /// code categories of the account type: AccType2RateCodCt, then the active
+        /// RateCodCt2RateCod links. A rate code reached through several categories comes once.
+        /// </summary>
+        public static List<RateCode> GetRateCodeList(RegistersEntities context, long? accountTypeId, DateTime? date)
+        {
+            if (!accountTypeId.HasValue)
+                return new List<RateCode>();
+
+            return
+                (from result in context.RateCode
+                 from rateCode in context.RateCodCt2RateCod
+                 from accountType in context.AccType2RateCodCt
+                 where result.IsActive && result.ValidFrom <= (date ?? DateTime.Now) && (date ?? DateTime.Now) <= (result.ValidTo ?? date ?? DateTime.Now)
+                 where rateCode.IsActive && rateCode.RateCode.IdRateCode == result.IdRateCode && rateCode.RateCodeCategory.IdRateCodeCategory == accountType.RateCodeCategory.IdRateCodeCategory
+                 where accountType.AccountType.IdAccountType == (long)accountTypeId
+                 select result)
+                .ToList().Distinct().OrderBy(x => x.Name)
+                .ToList();
+        }
+
         #endregion RateCode
 
         #region RepaymentAccountType
