@@ -1,7 +1,7 @@
 // Stand-in for the bank's application frame (cz.belletix.isor.Frame): the shared database
 // connection and the signed-in user. Sign-in itself is not rebuilt; see README.
 using System;
-using System.Web;
+using System.Threading;
 using cz.belletix.db;
 using NORSATIX.Privivel.Common.DatabaseConnections;
 
@@ -27,8 +27,10 @@ namespace cz.belletix.isor.Frame
         {
             get
             {
-                var context = HttpContext.Current;
-                var name = context != null && context.User != null ? context.User.Identity.Name : null;
+                // ASP.NET puts the request's user on the thread; HttpContext is not touched, since under
+                // Mono that replaces the configuration system of a process that is not web-hosted.
+                var principal = Thread.CurrentPrincipal;
+                var name = principal != null ? principal.Identity.Name : null;
                 return new UserIdentity { ShortName = string.IsNullOrEmpty(name) ? Environment.UserName : name };
             }
         }
