@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using NORSATIX.Privivel.Common.Bll;
 using NORSATIX.Privivel.CreditTool.Common;
+using NORSATIX.Privivel.CreditTool.DAL;
 
 namespace NORSATIX.Privivel.Example
 {
@@ -34,6 +35,11 @@ namespace NORSATIX.Privivel.Example
             Console.WriteLine("J8 collateral type NEM: " + Registers.GetCollateralTypeByCode("NEM").Name);
             Console.WriteLine("J9 currencies of scheme code 10: " + string.Join(", ", Registers.GetCurrencyListBySchemeCode(10).Select(c => c.Code)));
             Console.WriteLine("J9 repayment frequencies: " + string.Join(", ", Registers.GetFrequencyList(true).Select(f => f.Code)));
+            var stored = new BasicInfo { IdbasicInfo = 1, Fipo = null, Employeesactual = 40, Modifyby = "novak" };
+            var edited = new BasicInfo { Fipo = "", Employeesactual = 45, IdMajorNaceCode = 12 };
+            Console.WriteLine("J12 BasicInfo changed: " + stored.WasChanged(edited));
+            stored.Update(edited, "svoboda");
+            Console.WriteLine("J12 after Update: employees " + stored.Employeesactual + ", modified by " + stored.Modifyby + ", changed: " + stored.WasChanged(edited) + ", new NACE code: " + stored.NewNaceCode);
             Console.WriteLine("J10 statuses: " + string.Join(", ", Bll.StatusCache.Select(s => s.Name)) + "; user: " + Bll.CurrentUserName);
         }
 

@@ -5,7 +5,7 @@ using NORSATIX.Privivel.CreditTool.DAL.ApplicationData;
 using NORSATIX.Privivel.CreditTool.Data;
 using System;
 using System.Collections.Generic;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 
 namespace NORSATIX.Privivel.CreditTool.DAL

@@ -1,11 +1,11 @@
 namespace NORSATIX.Privivel.CreditTool.DAL {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     
     ///<summary>Objekt pro OneToOne komentář k FX riziku</summary>
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="ZadFxKomentar")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="ZadFxKomentar")]
     [Serializable()]
     public class ZadFxKomentar : EntityObject {
         ///<summary>
@@ -186,7 +186,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
     /// once and referenced.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="ZadFxKurzRozdily")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="ZadFxKurzRozdily")]
     [Serializable()]
     public class ZadFxKurzRozdily : EntityObject {
         ///<summary>
@@ -429,7 +429,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
     /// and an as-of-date amount.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="ZadRozclVysledovky")]
+    [System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="ZadRozclVysledovky")]
     [Serializable()]
     public class ZadRozclVysledovky : EntityObject {
         ///<summary>

@@ -1,8 +1,8 @@
 using NORSATIX.Privivel.Common.Lists;
 using NORSATIX.Privivel.Common.Utils;
 using System;
-using System.Data.Objects;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Runtime.Serialization;
 
 #region Prístup pre data-bound rozhranie

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
-using System.Data;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core;
+using System.Data.Entity.Core.Objects.DataClasses;
 using System.Linq;
 using System.Reflection;
 

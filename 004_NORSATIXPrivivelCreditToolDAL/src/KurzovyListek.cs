@@ -5,10 +5,10 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
     /// <summary>
     /// No Metadoc for the entity type
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="KurzovyListek")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="KurzovyListek")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class KurzovyListek : global::System.Data.Objects.DataClasses.EntityObject {
+    public class KurzovyListek : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// No Metadoc for property IdKurzovyListek
         /// </summary>
@@ -91,7 +91,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property IdKurzovyListek
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long IdKurzovyListek
         {
@@ -107,7 +107,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                     // Entity key. The Entity Framework does not allow it to change once the entity
                     // is attached.
                     this.ReportPropertyChanging("IdKurzovyListek");
-                    this._IdKurzovyListek = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdKurzovyListek = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdKurzovyListek");
                 }
             }
@@ -115,7 +115,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property IdCurrency
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> IdCurrency
         {
@@ -129,7 +129,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._IdCurrency != value)
                 {
                     this.ReportPropertyChanging("IdCurrency");
-                    this._IdCurrency = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdCurrency = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdCurrency");
                 }
             }
@@ -138,7 +138,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property IdCountry
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<long> IdCountry
         {
@@ -151,7 +151,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._IdCountry != value)
                 {
                     this.ReportPropertyChanging("IdCountry");
-                    this._IdCountry = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdCountry = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdCountry");
                 }
             }
@@ -160,7 +160,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Pocet
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> Pocet
         {
@@ -175,7 +175,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._Pocet != value)
                 {
                     this.ReportPropertyChanging("Pocet");
-                    this._Pocet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Pocet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Pocet");
                 }
             }
@@ -184,7 +184,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property DevizyStred
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<double> DevizyStred
         {
@@ -199,7 +199,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._DevizyStred != value)
                 {
                     this.ReportPropertyChanging("DevizyStred");
-                    this._DevizyStred = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._DevizyStred = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("DevizyStred");
                 }
             }
@@ -208,7 +208,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property PlatnostOd
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> PlatnostOd
         {
@@ -221,7 +221,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._PlatnostOd != value)
                 {
                     this.ReportPropertyChanging("PlatnostOd");
-                    this._PlatnostOd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PlatnostOd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PlatnostOd");
                 }
             }
@@ -230,7 +230,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property PlatnostDo
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> PlatnostDo
         {
@@ -243,7 +243,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._PlatnostDo != value)
                 {
                     this.ReportPropertyChanging("PlatnostDo");
-                    this._PlatnostDo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PlatnostDo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PlatnostDo");
                 }
             }
@@ -252,7 +252,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Created
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Created
         {
@@ -267,7 +267,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._Created != value)
                 {
                     this.ReportPropertyChanging("Created");
-                    this._Created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Created = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Created");
                 }
             }
@@ -276,7 +276,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property CreatedBy
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CreatedBy
         {
@@ -290,7 +290,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 {
                     this.ReportPropertyChanging("CreatedBy");
                     // The false argument makes null invalid for this non-nullable column.
-                    this._CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("CreatedBy");
                 }
             }
@@ -299,7 +299,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Modified
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.DateTime Modified
         {
@@ -312,7 +312,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._Modified != value)
                 {
                     this.ReportPropertyChanging("Modified");
-                    this._Modified = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Modified = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Modified");
                 }
             }
@@ -321,7 +321,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property ModifiedBy
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ModifiedBy
         {
@@ -335,7 +335,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 {
                     this.ReportPropertyChanging("ModifiedBy");
                     // Null throws here, so every editor passed in must be non-null.
-                    this._ModifiedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._ModifiedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ModifiedBy");
                 }
             }
@@ -344,7 +344,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Isactive
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool IsActive
         {
@@ -358,7 +358,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._IsActive != value)
                 {
                     this.ReportPropertyChanging("IsActive");
-                    this._IsActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IsActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IsActive");
                 }
             }

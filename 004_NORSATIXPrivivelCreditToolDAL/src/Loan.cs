@@ -3,9 +3,9 @@ namespace NORSATIX.Privivel.CreditTool.DAL
     #region Namespaces
 
     using System;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     
     #endregion

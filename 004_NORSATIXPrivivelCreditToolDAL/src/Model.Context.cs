@@ -1,9 +1,9 @@
 namespace NORSATIX.Privivel.CreditTool.DAL
 {
     using System;
-    using System.Data.EntityClient;
-    using System.Data.Objects;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.EntityClient;
+    using System.Data.Entity.Core.Objects;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Linq;
     
     /// <summary>
@@ -40,7 +40,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
 
             // The hard cast assumes that Connection is always an EntityConnection, which holds for
             // an ObjectContext built through any of the constructors below.
-            var ec = (System.Data.EntityClient.EntityConnection)this.Connection;
+            var ec = (System.Data.Entity.Core.EntityClient.EntityConnection)this.Connection;
 
             System.Data.Common.DbConnection conn = ec.StoreConnection;
 
@@ -1179,7 +1179,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
             if (this.Connection.State != System.Data.ConnectionState.Open)
                 this.Connection.Open();
     
-            System.Data.EntityClient.EntityCommand cmd = new System.Data.EntityClient.EntityCommand();
+            System.Data.Entity.Core.EntityClient.EntityCommand cmd = new System.Data.Entity.Core.EntityClient.EntityCommand();
             cmd.CommandType = System.Data.CommandType.StoredProcedure;
             // Function import names must be qualified with the container name, CreditToolEntities,
             // which matches the default container name passed to every constructor below. Renaming
@@ -1187,7 +1187,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
             cmd.CommandText = "CreditToolEntities.SetNlsSort";
             // The command has to use the context's EntityConnection, not a new one. A separate
             // connection would apply the procedure to a different session.
-            cmd.Connection = (System.Data.EntityClient.EntityConnection)this.Connection;
+            cmd.Connection = (System.Data.Entity.Core.EntityClient.EntityConnection)this.Connection;
     
             cmd.ExecuteNonQuery();
         }
@@ -1203,21 +1203,21 @@ namespace NORSATIX.Privivel.CreditTool.DAL
             if (this.Connection.State != System.Data.ConnectionState.Open)
                 this.Connection.Open();
     
-            System.Data.EntityClient.EntityCommand cmd = new System.Data.EntityClient.EntityCommand();
+            System.Data.Entity.Core.EntityClient.EntityCommand cmd = new System.Data.Entity.Core.EntityClient.EntityCommand();
             cmd.CommandType = System.Data.CommandType.StoredProcedure;
             cmd.CommandText = "CreditToolEntities.Isonlyfxlimit";
-            cmd.Connection = (System.Data.EntityClient.EntityConnection)this.Connection;
+            cmd.Connection = (System.Data.Entity.Core.EntityClient.EntityConnection)this.Connection;
     
             // The parameter name must match the name declared in the function import, which is
             // case-sensitive here. Otherwise execution fails with a missing-parameter error.
-            System.Data.EntityClient.EntityParameter iD_DOCParam = new System.Data.EntityClient.EntityParameter("ID_DOC", System.Data.DbType.Decimal);
+            System.Data.Entity.Core.EntityClient.EntityParameter iD_DOCParam = new System.Data.Entity.Core.EntityClient.EntityParameter("ID_DOC", System.Data.DbType.Decimal);
             // A null ID_DOC leaves the parameter value unset, so the procedure receives no value
             // for it instead of a zero. A caller that needs a real document must pass one; nothing
             // here rejects null.
             if (ID_DOC.HasValue)  iD_DOCParam.Value = ID_DOC; 
             cmd.Parameters.Add(iD_DOCParam);
     
-            System.Data.EntityClient.EntityParameter rESULTParam = new System.Data.EntityClient.EntityParameter("RESULT", System.Data.DbType.Decimal);
+            System.Data.Entity.Core.EntityClient.EntityParameter rESULTParam = new System.Data.Entity.Core.EntityClient.EntityParameter("RESULT", System.Data.DbType.Decimal);
             // The incoming RESULT is only copied when it has a value. The parameter direction is
             // left at its default here, so whether the procedure can write back through it depends
             // on the function import mapping, not on this method.
@@ -1245,12 +1245,12 @@ namespace NORSATIX.Privivel.CreditTool.DAL
             if (this.Connection.State != System.Data.ConnectionState.Open)
                 this.Connection.Open();
     
-            System.Data.EntityClient.EntityCommand cmd = new System.Data.EntityClient.EntityCommand();
+            System.Data.Entity.Core.EntityClient.EntityCommand cmd = new System.Data.Entity.Core.EntityClient.EntityCommand();
             cmd.CommandType = System.Data.CommandType.StoredProcedure;
             cmd.CommandText = "CreditToolEntities.MovePregradingToRating";
-            cmd.Connection = (System.Data.EntityClient.EntityConnection)this.Connection;
+            cmd.Connection = (System.Data.Entity.Core.EntityClient.EntityConnection)this.Connection;
     
-            System.Data.EntityClient.EntityParameter aIdDocumentParam = new System.Data.EntityClient.EntityParameter("aIdDocument", System.Data.DbType.Decimal);
+            System.Data.Entity.Core.EntityClient.EntityParameter aIdDocumentParam = new System.Data.Entity.Core.EntityClient.EntityParameter("aIdDocument", System.Data.DbType.Decimal);
             // As with the other procedures, a null id is sent as an unset parameter rather than
             // being rejected here.
             if (aIdDocument.HasValue)  aIdDocumentParam.Value = aIdDocument; 

@@ -3,7 +3,7 @@ using System;
 namespace NORSATIX.Privivel.CreditTool.DAL
 {
     using System;
-    using System.Data.Objects.DataClasses;
+    using System.Data.Entity.Core.Objects.DataClasses;
     using System.Runtime.Serialization;
     using System.Globalization;
 

@@ -8,10 +8,10 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
     /// <summary>
     /// No Metadoc for the entity type
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="Sablona")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="Sablona")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class Sablona : global::System.Data.Objects.DataClasses.EntityObject {
+    public class Sablona : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// No Metadoc for property IdSablona
         /// </summary>
@@ -95,7 +95,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property IdSablona
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long IdSablona
         {
@@ -112,7 +112,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                     // Key property. Changing it after the entity is attached is rejected by the
                     // Entity Framework, so it is set only on new objects.
                     this.ReportPropertyChanging("IdSablona");
-                    this._IdSablona = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdSablona = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdSablona");
                 }
             }
@@ -120,7 +120,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property IdTypDokumentu
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long IdTypDokumentu
         {
@@ -133,7 +133,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._IdTypDokumentu != value)
                 {
                     this.ReportPropertyChanging("IdTypDokumentu");
-                    this._IdTypDokumentu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdTypDokumentu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdTypDokumentu");
                 }
             }
@@ -141,7 +141,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property NazevSouboru
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string NazevSouboru
         {
@@ -156,7 +156,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                     this.ReportPropertyChanging("NazevSouboru");
                     // The false argument makes null invalid, matching IsNullable=false. A null
                     // assignment throws instead of storing.
-                    this._NazevSouboru = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._NazevSouboru = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("NazevSouboru");
                 }
             }
@@ -164,7 +164,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Velikost
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long Velikost
         {
@@ -178,7 +178,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._Velikost != value)
                 {
                     this.ReportPropertyChanging("Velikost");
-                    this._Velikost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Velikost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Velikost");
                 }
             }
@@ -187,7 +187,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property PlatnostOd
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public System.DateTime PlatnostOd
         {
@@ -201,7 +201,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._PlatnostOd != value)
                 {
                     this.ReportPropertyChanging("PlatnostOd");
-                    this._PlatnostOd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PlatnostOd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PlatnostOd");
                 }
             }
@@ -210,7 +210,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property PlatnostDo
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> PlatnostDo
         {
@@ -224,7 +224,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._PlatnostDo != value)
                 {
                     this.ReportPropertyChanging("PlatnostDo");
-                    this._PlatnostDo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._PlatnostDo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("PlatnostDo");
                 }
             }
@@ -233,7 +233,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property ZpusobPouziti
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ZpusobPouziti
         {
@@ -247,7 +247,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 {
                     this.ReportPropertyChanging("ZpusobPouziti");
                     // Null throws because the column is non-nullable.
-                    this._ZpusobPouziti = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    this._ZpusobPouziti = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     this.ReportPropertyChanged("ZpusobPouziti");
                 }
             }
@@ -256,7 +256,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Created
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Created
         {
@@ -269,7 +269,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._Created != value)
                 {
                     this.ReportPropertyChanging("Created");
-                    this._Created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Created = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Created");
                 }
             }
@@ -278,7 +278,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property CreatedBy
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CreatedBy
         {
@@ -292,7 +292,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 {
                     this.ReportPropertyChanging("CreatedBy");
                     // The true argument allows null for this nullable audit column.
-                    this._CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                    this._CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                     this.ReportPropertyChanged("CreatedBy");
                 }
             }
@@ -301,7 +301,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Modified
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Modified
         {
@@ -314,7 +314,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._Modified != value)
                 {
                     this.ReportPropertyChanging("Modified");
-                    this._Modified = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Modified = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Modified");
                 }
             }
@@ -323,7 +323,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property ModifiedBy
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ModifiedBy
         {
@@ -337,7 +337,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 {
                     this.ReportPropertyChanging("ModifiedBy");
                     // Nullable column, so a null editor is stored as null.
-                    this._ModifiedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                    this._ModifiedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                     this.ReportPropertyChanged("ModifiedBy");
                 }
             }
@@ -346,7 +346,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Isactive
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Isactive
         {
@@ -360,7 +360,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._Isactive != value)
                 {
                     this.ReportPropertyChanging("Isactive");
-                    this._Isactive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Isactive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Isactive");
                 }
             }

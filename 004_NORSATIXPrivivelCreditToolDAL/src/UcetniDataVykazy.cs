@@ -3,10 +3,10 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
     /// <summary>
     /// No Metadoc for the entity type
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="UcetniDataVykazy")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Isor.CreditTool.DAL", Name="UcetniDataVykazy")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
     [global::System.Serializable()]
-    public class UcetniDataVykazy : global::System.Data.Objects.DataClasses.EntityObject {
+    public class UcetniDataVykazy : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject {
         /// <summary>
         /// No Metadoc for property IdUcetniDataVykazy
         /// </summary>
@@ -70,7 +70,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property IdUcetniDataVykazy
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long IdUcetniDataVykazy
         {
@@ -91,7 +91,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                     this.ReportPropertyChanging("IdUcetniDataVykazy");
                     // The long overload accepts any value. The call keeps the setter pattern
                     // uniform with the nullable and string columns.
-                    this._IdUcetniDataVykazy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdUcetniDataVykazy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdUcetniDataVykazy");
                 }
             }
@@ -100,7 +100,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property IdUcetnihoVykazu
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long IdUcetnihoVykazu
         {
@@ -115,7 +115,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._IdUcetnihoVykazu != value)
                 {
                     this.ReportPropertyChanging("IdUcetnihoVykazu");
-                    this._IdUcetnihoVykazu = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdUcetnihoVykazu = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdUcetnihoVykazu");
                 }
             }
@@ -124,7 +124,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Sezonni
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string Sezonni
         {
@@ -140,7 +140,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 {
                     this.ReportPropertyChanging("Sezonni");
                     // The true argument allows null, which matches IsNullable=true on this column.
-                    this._Sezonni = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                    this._Sezonni = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                     this.ReportPropertyChanged("Sezonni");
                 }
             }
@@ -149,7 +149,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Created
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Created
         {
@@ -164,7 +164,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._Created != value)
                 {
                     this.ReportPropertyChanging("Created");
-                    this._Created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Created = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Created");
                 }
             }
@@ -173,7 +173,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property CreatedBy
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string CreatedBy
         {
@@ -187,7 +187,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 {
                     this.ReportPropertyChanging("CreatedBy");
                     // A null value is accepted here because the column is nullable.
-                    this._CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                    this._CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                     this.ReportPropertyChanged("CreatedBy");
                 }
             }
@@ -196,7 +196,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Modified
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> Modified
         {
@@ -209,7 +209,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._Modified != value)
                 {
                     this.ReportPropertyChanging("Modified");
-                    this._Modified = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Modified = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Modified");
                 }
             }
@@ -218,7 +218,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property ModifiedBy
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public string ModifiedBy
         {
@@ -232,7 +232,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 {
                     this.ReportPropertyChanging("ModifiedBy");
                     // Nullable, so a null editor name is stored as null and does not throw.
-                    this._ModifiedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                    this._ModifiedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                     this.ReportPropertyChanged("ModifiedBy");
                 }
             }
@@ -241,7 +241,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property Isactive
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public bool Isactive
         {
@@ -255,7 +255,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 if (this._Isactive != value)
                 {
                     this.ReportPropertyChanging("Isactive");
-                    this._Isactive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._Isactive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("Isactive");
                 }
             }
@@ -264,7 +264,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
         /// <summary>
         /// No Metadoc for property IdDocument
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public long IdDocument
         {
@@ -278,7 +278,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL {
                 {
                     this.ReportPropertyChanging("IdDocument");
                     // Non-nullable long column. The default is 0 until a value is assigned.
-                    this._IdDocument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    this._IdDocument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     this.ReportPropertyChanged("IdDocument");
                 }
             }

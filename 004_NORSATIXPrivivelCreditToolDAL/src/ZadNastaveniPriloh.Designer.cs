@@ -5,10 +5,10 @@ namespace NORSATIX.Privivel.CreditTool.DAL
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Privivel.CreditTool.DAL", Name="ZadNastaveniPriloh")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Privivel.CreditTool.DAL", Name="ZadNastaveniPriloh")]
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class ZadNastaveniPriloh : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ZadNastaveniPriloh : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -60,7 +60,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public long IdZadNastaveniPriloh
         {
@@ -74,7 +74,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnIdZadNastaveniPrilohChanging(value);
                     ReportPropertyChanging("IdZadNastaveniPriloh");
-                    _IdZadNastaveniPriloh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdZadNastaveniPriloh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdZadNastaveniPriloh");
                     OnIdZadNastaveniPrilohChanged();
                 }
@@ -87,7 +87,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Kod
         {
@@ -101,7 +101,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnKodChanging(value);
                     ReportPropertyChanging("Kod");
-                    _Kod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                    _Kod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                     ReportPropertyChanged("Kod");
                     OnKodChanged();
                 }
@@ -114,7 +114,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Nazev
         {
@@ -128,7 +128,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnNazevChanging(value);
                     ReportPropertyChanging("Nazev");
-                    _Nazev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Nazev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Nazev");
                     OnNazevChanged();
                 }
@@ -141,7 +141,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime PlatnostOd
         {
@@ -155,7 +155,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPlatnostOdChanging(value);
                     ReportPropertyChanging("PlatnostOd");
-                    _PlatnostOd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PlatnostOd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PlatnostOd");
                     OnPlatnostOdChanged();
                 }
@@ -168,7 +168,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime PlatnostDo
         {
@@ -182,7 +182,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPlatnostDoChanging(value);
                     ReportPropertyChanging("PlatnostDo");
-                    _PlatnostDo = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PlatnostDo = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PlatnostDo");
                     OnPlatnostDoChanged();
                 }
@@ -195,7 +195,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Double Poradi
         {
@@ -209,7 +209,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPoradiChanging(value);
                     ReportPropertyChanging("Poradi");
-                    _Poradi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Poradi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Poradi");
                     OnPoradiChanged();
                 }
@@ -222,7 +222,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Boolean Zobrazovano
         {
@@ -236,7 +236,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZobrazovanoChanging(value);
                     ReportPropertyChanging("Zobrazovano");
-                    _Zobrazovano = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Zobrazovano = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Zobrazovano");
                     OnZobrazovanoChanged();
                 }
@@ -249,7 +249,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Boolean Pozadovano
         {
@@ -263,7 +263,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPozadovanoChanging(value);
                     ReportPropertyChanging("Pozadovano");
-                    _Pozadovano = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Pozadovano = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Pozadovano");
                     OnPozadovanoChanged();
                 }
@@ -276,7 +276,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Boolean NovyKlient
         {
@@ -290,7 +290,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnNovyKlientChanging(value);
                     ReportPropertyChanging("NovyKlient");
-                    _NovyKlient = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _NovyKlient = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("NovyKlient");
                     OnNovyKlientChanged();
                 }
@@ -303,7 +303,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Boolean StavajiciKlient
         {
@@ -317,7 +317,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnStavajiciKlientChanging(value);
                     ReportPropertyChanging("StavajiciKlient");
-                    _StavajiciKlient = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _StavajiciKlient = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("StavajiciKlient");
                     OnStavajiciKlientChanged();
                 }
@@ -330,7 +330,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Boolean Simple
         {
@@ -344,7 +344,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnSimpleChanging(value);
                     ReportPropertyChanging("Simple");
-                    _Simple = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Simple = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Simple");
                     OnSimpleChanged();
                 }
@@ -357,7 +357,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Boolean Standard
         {
@@ -371,7 +371,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnStandardChanging(value);
                     ReportPropertyChanging("Standard");
-                    _Standard = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Standard = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Standard");
                     OnStandardChanged();
                 }
@@ -384,7 +384,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Boolean Extended
         {
@@ -398,7 +398,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnExtendedChanging(value);
                     ReportPropertyChanging("Extended");
-                    _Extended = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Extended = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Extended");
                     OnExtendedChanged();
                 }
@@ -411,7 +411,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Double> Pregrading
         {
@@ -425,7 +425,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPregradingChanging(value);
                     ReportPropertyChanging("Pregrading");
-                    _Pregrading = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Pregrading = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Pregrading");
                     OnPregradingChanged();
                 }
@@ -438,7 +438,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Boolean> Audit
         {
@@ -452,7 +452,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnAuditChanging(value);
                     ReportPropertyChanging("Audit");
-                    _Audit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Audit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Audit");
                     OnAuditChanged();
                 }
@@ -465,7 +465,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Boolean> Nemovitost
         {
@@ -479,7 +479,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnNemovitostChanging(value);
                     ReportPropertyChanging("Nemovitost");
-                    _Nemovitost = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Nemovitost = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Nemovitost");
                     OnNemovitostChanged();
                 }
@@ -492,7 +492,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Boolean> Sjm
         {
@@ -506,7 +506,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnSjmChanging(value);
                     ReportPropertyChanging("Sjm");
-                    _Sjm = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Sjm = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Sjm");
                     OnSjmChanged();
                 }
@@ -519,7 +519,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Boolean> PojisteniZaj
         {
@@ -533,7 +533,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPojisteniZajChanging(value);
                     ReportPropertyChanging("PojisteniZaj");
-                    _PojisteniZaj = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PojisteniZaj = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PojisteniZaj");
                     OnPojisteniZajChanged();
                 }
@@ -546,7 +546,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime Created
         {
@@ -560,7 +560,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnCreatedChanging(value);
                     ReportPropertyChanging("Created");
-                    _Created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Created = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Created");
                     OnCreatedChanged();
                 }
@@ -573,7 +573,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String CreatedBy
         {
@@ -587,7 +587,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnCreatedByChanging(value);
                     ReportPropertyChanging("CreatedBy");
-                    _CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("CreatedBy");
                     OnCreatedByChanged();
                 }
@@ -600,7 +600,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime Modified
         {
@@ -614,7 +614,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnModifiedChanging(value);
                     ReportPropertyChanging("Modified");
-                    _Modified = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Modified = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Modified");
                     OnModifiedChanged();
                 }
@@ -627,7 +627,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String ModifiedBy
         {
@@ -641,7 +641,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnModifiedByChanging(value);
                     ReportPropertyChanging("ModifiedBy");
-                    _ModifiedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ModifiedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ModifiedBy");
                     OnModifiedByChanged();
                 }
@@ -654,7 +654,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=true)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Nullable<global::System.Int64> TypProduktuId
         {
@@ -668,7 +668,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnTypProduktuIdChanging(value);
                     ReportPropertyChanging("TypProduktuId");
-                    _TypProduktuId = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _TypProduktuId = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("TypProduktuId");
                     OnTypProduktuIdChanged();
                 }
@@ -681,7 +681,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String ZadSkupinaPrilohKod
         {
@@ -695,7 +695,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZadSkupinaPrilohKodChanging(value);
                     ReportPropertyChanging("ZadSkupinaPrilohKod");
-                    _ZadSkupinaPrilohKod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ZadSkupinaPrilohKod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ZadSkupinaPrilohKod");
                     OnZadSkupinaPrilohKodChanged();
                 }

@@ -5,10 +5,10 @@ namespace NORSATIX.Privivel.CreditTool.DAL
     /// <summary>
     /// No Metadata Documentation available.
     /// </summary>
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Privivel.CreditTool.DAL", Name="ZadSkupinaPriloh")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Privivel.CreditTool.DAL", Name="ZadSkupinaPriloh")]
     [global::System.Serializable]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public partial class ZadSkupinaPriloh : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ZadSkupinaPriloh : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
     
@@ -42,7 +42,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public long IdZadSkupinaPriloh
         {
@@ -56,7 +56,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnIdZadSkupinaPrilohChanging(value);
                     ReportPropertyChanging("IdZadSkupinaPriloh");
-                    _IdZadSkupinaPriloh = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdZadSkupinaPriloh = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdZadSkupinaPriloh");
                     OnIdZadSkupinaPrilohChanged();
                 }
@@ -69,7 +69,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Kod
         {
@@ -83,7 +83,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnKodChanging(value);
                     ReportPropertyChanging("Kod");
-                    _Kod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Kod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Kod");
                     OnKodChanged();
                 }
@@ -96,7 +96,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String Nazev
         {
@@ -110,7 +110,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnNazevChanging(value);
                     ReportPropertyChanging("Nazev");
-                    _Nazev = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Nazev = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Nazev");
                     OnNazevChanged();
                 }
@@ -123,7 +123,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.Double Poradi
         {
@@ -137,7 +137,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPoradiChanging(value);
                     ReportPropertyChanging("Poradi");
-                    _Poradi = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Poradi = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Poradi");
                     OnPoradiChanged();
                 }
@@ -150,7 +150,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime Created
         {
@@ -164,7 +164,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnCreatedChanging(value);
                     ReportPropertyChanging("Created");
-                    _Created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Created = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Created");
                     OnCreatedChanged();
                 }
@@ -177,7 +177,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String CreatedBy
         {
@@ -191,7 +191,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnCreatedByChanging(value);
                     ReportPropertyChanging("CreatedBy");
-                    _CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("CreatedBy");
                     OnCreatedByChanged();
                 }
@@ -204,7 +204,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.DateTime Modified
         {
@@ -218,7 +218,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnModifiedChanging(value);
                     ReportPropertyChanging("Modified");
-                    _Modified = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Modified = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Modified");
                     OnModifiedChanged();
                 }
@@ -231,7 +231,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMember()]
         public global::System.String ModifiedBy
         {
@@ -245,7 +245,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnModifiedByChanging(value);
                     ReportPropertyChanging("ModifiedBy");
-                    _ModifiedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _ModifiedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("ModifiedBy");
                     OnModifiedByChanged();
                 }

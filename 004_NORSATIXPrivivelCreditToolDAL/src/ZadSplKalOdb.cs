@@ -1,6 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace NORSATIX.Privivel.CreditTool.DAL
 {

@@ -10,9 +10,9 @@ namespace NORSATIX.Privivel.CreditTool.DAL
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Privivel.CreditTool.DAL", Name="ZavazkyPohledavky")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="NORSATIX.Privivel.CreditTool.DAL", Name="ZavazkyPohledavky")]
     [global::System.Serializable]
-    public partial class ZavazkyPohledavky : global::System.Data.Objects.DataClasses.EntityObject
+    public partial class ZavazkyPohledavky : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -35,7 +35,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal IdZavazkyPohledavky
         {
@@ -49,7 +49,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnIdZavazkyPohledavkyChanging(value);
                     ReportPropertyChanging("IdZavazkyPohledavky");
-                    _IdZavazkyPohledavky = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdZavazkyPohledavky = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdZavazkyPohledavky");
                     OnIdZavazkyPohledavkyChanged();
                 }
@@ -62,7 +62,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Decimal IdDocument
         {
@@ -76,7 +76,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnIdDocumentChanging(value);
                     ReportPropertyChanging("IdDocument");
-                    _IdDocument = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _IdDocument = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("IdDocument");
                     OnIdDocumentChanged();
                 }
@@ -89,7 +89,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> CelkovyPregradingHodnota
         {
@@ -103,7 +103,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnCelkovyPregradingHodnotaChanging(value);
                     ReportPropertyChanging("CelkovyPregradingHodnota");
-                    _CelkovyPregradingHodnota = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CelkovyPregradingHodnota = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CelkovyPregradingHodnota");
                     OnCelkovyPregradingHodnotaChanged();
                 }
@@ -116,7 +116,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> CelkovyPregradingZnamka
         {
@@ -130,7 +130,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnCelkovyPregradingZnamkaChanging(value);
                     ReportPropertyChanging("CelkovyPregradingZnamka");
-                    _CelkovyPregradingZnamka = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _CelkovyPregradingZnamka = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("CelkovyPregradingZnamka");
                     OnCelkovyPregradingZnamkaChanged();
                 }
@@ -143,7 +143,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> OpravnePolozkyAktObd
         {
@@ -157,7 +157,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnOpravnePolozkyAktObdChanging(value);
                     ReportPropertyChanging("OpravnePolozkyAktObd");
-                    _OpravnePolozkyAktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _OpravnePolozkyAktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("OpravnePolozkyAktObd");
                     OnOpravnePolozkyAktObdChanged();
                 }
@@ -170,7 +170,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> OpravnePolozkyPosObd
         {
@@ -184,7 +184,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnOpravnePolozkyPosObdChanging(value);
                     ReportPropertyChanging("OpravnePolozkyPosObd");
-                    _OpravnePolozkyPosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _OpravnePolozkyPosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("OpravnePolozkyPosObd");
                     OnOpravnePolozkyPosObdChanged();
                 }
@@ -197,7 +197,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PodilPohNad90AktObd
         {
@@ -211,7 +211,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPodilPohNad90AktObdChanging(value);
                     ReportPropertyChanging("PodilPohNad90AktObd");
-                    _PodilPohNad90AktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PodilPohNad90AktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PodilPohNad90AktObd");
                     OnPodilPohNad90AktObdChanged();
                 }
@@ -224,7 +224,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PodilPohNad90AktObdP
         {
@@ -238,7 +238,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPodilPohNad90AktObdPChanging(value);
                     ReportPropertyChanging("PodilPohNad90AktObdP");
-                    _PodilPohNad90AktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PodilPohNad90AktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PodilPohNad90AktObdP");
                     OnPodilPohNad90AktObdPChanged();
                 }
@@ -251,7 +251,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PodilPohNad90PosObd
         {
@@ -265,7 +265,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPodilPohNad90PosObdChanging(value);
                     ReportPropertyChanging("PodilPohNad90PosObd");
-                    _PodilPohNad90PosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PodilPohNad90PosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PodilPohNad90PosObd");
                     OnPodilPohNad90PosObdChanged();
                 }
@@ -278,7 +278,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PodilPohNad90PosObdP
         {
@@ -292,7 +292,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPodilPohNad90PosObdPChanging(value);
                     ReportPropertyChanging("PodilPohNad90PosObdP");
-                    _PodilPohNad90PosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PodilPohNad90PosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PodilPohNad90PosObdP");
                     OnPodilPohNad90PosObdPChanged();
                 }
@@ -305,7 +305,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlDoSplAktObd
         {
@@ -319,7 +319,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlDoSplAktObdChanging(value);
                     ReportPropertyChanging("PohlDoSplAktObd");
-                    _PohlDoSplAktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlDoSplAktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlDoSplAktObd");
                     OnPohlDoSplAktObdChanged();
                 }
@@ -332,7 +332,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlDoSplAktObdP
         {
@@ -346,7 +346,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlDoSplAktObdPChanging(value);
                     ReportPropertyChanging("PohlDoSplAktObdP");
-                    _PohlDoSplAktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlDoSplAktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlDoSplAktObdP");
                     OnPohlDoSplAktObdPChanged();
                 }
@@ -359,7 +359,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlDoSplPosObd
         {
@@ -373,7 +373,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlDoSplPosObdChanging(value);
                     ReportPropertyChanging("PohlDoSplPosObd");
-                    _PohlDoSplPosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlDoSplPosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlDoSplPosObd");
                     OnPohlDoSplPosObdChanged();
                 }
@@ -386,7 +386,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlDoSplPosObdP
         {
@@ -400,7 +400,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlDoSplPosObdPChanging(value);
                     ReportPropertyChanging("PohlDoSplPosObdP");
-                    _PohlDoSplPosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlDoSplPosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlDoSplPosObdP");
                     OnPohlDoSplPosObdPChanged();
                 }
@@ -413,7 +413,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlObchStykAktObd
         {
@@ -427,7 +427,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlObchStykAktObdChanging(value);
                     ReportPropertyChanging("PohlObchStykAktObd");
-                    _PohlObchStykAktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlObchStykAktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlObchStykAktObd");
                     OnPohlObchStykAktObdChanged();
                 }
@@ -440,7 +440,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlObchStykPosObd
         {
@@ -454,7 +454,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlObchStykPosObdChanging(value);
                     ReportPropertyChanging("PohlObchStykPosObd");
-                    _PohlObchStykPosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlObchStykPosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlObchStykPosObd");
                     OnPohlObchStykPosObdChanged();
                 }
@@ -467,7 +467,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplAktObd
         {
@@ -481,7 +481,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplAktObdChanging(value);
                     ReportPropertyChanging("PohlPoSplAktObd");
-                    _PohlPoSplAktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplAktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplAktObd");
                     OnPohlPoSplAktObdChanged();
                 }
@@ -494,7 +494,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplAktObdP
         {
@@ -508,7 +508,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplAktObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplAktObdP");
-                    _PohlPoSplAktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplAktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplAktObdP");
                     OnPohlPoSplAktObdPChanged();
                 }
@@ -521,7 +521,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo180AktObd
         {
@@ -535,7 +535,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo180AktObdChanging(value);
                     ReportPropertyChanging("PohlPoSplDo180AktObd");
-                    _PohlPoSplDo180AktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo180AktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo180AktObd");
                     OnPohlPoSplDo180AktObdChanged();
                 }
@@ -548,7 +548,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo180AktObdP
         {
@@ -562,7 +562,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo180AktObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplDo180AktObdP");
-                    _PohlPoSplDo180AktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo180AktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo180AktObdP");
                     OnPohlPoSplDo180AktObdPChanged();
                 }
@@ -575,7 +575,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo180PosObd
         {
@@ -589,7 +589,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo180PosObdChanging(value);
                     ReportPropertyChanging("PohlPoSplDo180PosObd");
-                    _PohlPoSplDo180PosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo180PosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo180PosObd");
                     OnPohlPoSplDo180PosObdChanged();
                 }
@@ -602,7 +602,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo180PosObdP
         {
@@ -616,7 +616,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo180PosObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplDo180PosObdP");
-                    _PohlPoSplDo180PosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo180PosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo180PosObdP");
                     OnPohlPoSplDo180PosObdPChanged();
                 }
@@ -629,7 +629,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo30AktObd
         {
@@ -643,7 +643,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo30AktObdChanging(value);
                     ReportPropertyChanging("PohlPoSplDo30AktObd");
-                    _PohlPoSplDo30AktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo30AktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo30AktObd");
                     OnPohlPoSplDo30AktObdChanged();
                 }
@@ -656,7 +656,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo30AktObdP
         {
@@ -670,7 +670,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo30AktObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplDo30AktObdP");
-                    _PohlPoSplDo30AktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo30AktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo30AktObdP");
                     OnPohlPoSplDo30AktObdPChanged();
                 }
@@ -683,7 +683,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo30PosObd
         {
@@ -697,7 +697,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo30PosObdChanging(value);
                     ReportPropertyChanging("PohlPoSplDo30PosObd");
-                    _PohlPoSplDo30PosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo30PosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo30PosObd");
                     OnPohlPoSplDo30PosObdChanged();
                 }
@@ -710,7 +710,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo30PosObdP
         {
@@ -724,7 +724,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo30PosObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplDo30PosObdP");
-                    _PohlPoSplDo30PosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo30PosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo30PosObdP");
                     OnPohlPoSplDo30PosObdPChanged();
                 }
@@ -737,7 +737,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo360AktObd
         {
@@ -751,7 +751,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo360AktObdChanging(value);
                     ReportPropertyChanging("PohlPoSplDo360AktObd");
-                    _PohlPoSplDo360AktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo360AktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo360AktObd");
                     OnPohlPoSplDo360AktObdChanged();
                 }
@@ -764,7 +764,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo360AktObdP
         {
@@ -778,7 +778,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo360AktObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplDo360AktObdP");
-                    _PohlPoSplDo360AktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo360AktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo360AktObdP");
                     OnPohlPoSplDo360AktObdPChanged();
                 }
@@ -791,7 +791,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo360PosObd
         {
@@ -805,7 +805,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo360PosObdChanging(value);
                     ReportPropertyChanging("PohlPoSplDo360PosObd");
-                    _PohlPoSplDo360PosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo360PosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo360PosObd");
                     OnPohlPoSplDo360PosObdChanged();
                 }
@@ -818,7 +818,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo360PosObdP
         {
@@ -832,7 +832,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo360PosObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplDo360PosObdP");
-                    _PohlPoSplDo360PosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo360PosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo360PosObdP");
                     OnPohlPoSplDo360PosObdPChanged();
                 }
@@ -845,7 +845,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo90AktObd
         {
@@ -859,7 +859,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo90AktObdChanging(value);
                     ReportPropertyChanging("PohlPoSplDo90AktObd");
-                    _PohlPoSplDo90AktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo90AktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo90AktObd");
                     OnPohlPoSplDo90AktObdChanged();
                 }
@@ -872,7 +872,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo90AktObdP
         {
@@ -886,7 +886,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo90AktObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplDo90AktObdP");
-                    _PohlPoSplDo90AktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo90AktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo90AktObdP");
                     OnPohlPoSplDo90AktObdPChanged();
                 }
@@ -899,7 +899,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo90PosObd
         {
@@ -913,7 +913,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo90PosObdChanging(value);
                     ReportPropertyChanging("PohlPoSplDo90PosObd");
-                    _PohlPoSplDo90PosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo90PosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo90PosObd");
                     OnPohlPoSplDo90PosObdChanged();
                 }
@@ -926,7 +926,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplDo90PosObdP
         {
@@ -940,7 +940,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplDo90PosObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplDo90PosObdP");
-                    _PohlPoSplDo90PosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplDo90PosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplDo90PosObdP");
                     OnPohlPoSplDo90PosObdPChanged();
                 }
@@ -953,7 +953,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplNad360AktObd
         {
@@ -967,7 +967,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplNad360AktObdChanging(value);
                     ReportPropertyChanging("PohlPoSplNad360AktObd");
-                    _PohlPoSplNad360AktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplNad360AktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplNad360AktObd");
                     OnPohlPoSplNad360AktObdChanged();
                 }
@@ -980,7 +980,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplNad360AktObdP
         {
@@ -994,7 +994,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplNad360AktObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplNad360AktObdP");
-                    _PohlPoSplNad360AktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplNad360AktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplNad360AktObdP");
                     OnPohlPoSplNad360AktObdPChanged();
                 }
@@ -1007,7 +1007,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplNad360PosObd
         {
@@ -1021,7 +1021,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplNad360PosObdChanging(value);
                     ReportPropertyChanging("PohlPoSplNad360PosObd");
-                    _PohlPoSplNad360PosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplNad360PosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplNad360PosObd");
                     OnPohlPoSplNad360PosObdChanged();
                 }
@@ -1034,7 +1034,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplNad360PosObdP
         {
@@ -1048,7 +1048,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplNad360PosObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplNad360PosObdP");
-                    _PohlPoSplNad360PosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplNad360PosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplNad360PosObdP");
                     OnPohlPoSplNad360PosObdPChanged();
                 }
@@ -1061,7 +1061,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplPosObd
         {
@@ -1075,7 +1075,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplPosObdChanging(value);
                     ReportPropertyChanging("PohlPoSplPosObd");
-                    _PohlPoSplPosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplPosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplPosObd");
                     OnPohlPoSplPosObdChanged();
                 }
@@ -1088,7 +1088,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PohlPoSplPosObdP
         {
@@ -1102,7 +1102,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPohlPoSplPosObdPChanging(value);
                     ReportPropertyChanging("PohlPoSplPosObdP");
-                    _PohlPoSplPosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PohlPoSplPosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PohlPoSplPosObdP");
                     OnPohlPoSplPosObdPChanged();
                 }
@@ -1115,7 +1115,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PoskytnuteZalohyAktObd
         {
@@ -1129,7 +1129,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPoskytnuteZalohyAktObdChanging(value);
                     ReportPropertyChanging("PoskytnuteZalohyAktObd");
-                    _PoskytnuteZalohyAktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PoskytnuteZalohyAktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PoskytnuteZalohyAktObd");
                     OnPoskytnuteZalohyAktObdChanged();
                 }
@@ -1142,7 +1142,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PoskytnuteZalohyPosObd
         {
@@ -1156,7 +1156,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPoskytnuteZalohyPosObdChanging(value);
                     ReportPropertyChanging("PoskytnuteZalohyPosObd");
-                    _PoskytnuteZalohyPosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PoskytnuteZalohyPosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PoskytnuteZalohyPosObd");
                     OnPoskytnuteZalohyPosObdChanged();
                 }
@@ -1169,7 +1169,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PrijateZalohyAktObd
         {
@@ -1183,7 +1183,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPrijateZalohyAktObdChanging(value);
                     ReportPropertyChanging("PrijateZalohyAktObd");
-                    _PrijateZalohyAktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PrijateZalohyAktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PrijateZalohyAktObd");
                     OnPrijateZalohyAktObdChanged();
                 }
@@ -1196,7 +1196,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> PrijateZalohyPosObd
         {
@@ -1210,7 +1210,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnPrijateZalohyPosObdChanging(value);
                     ReportPropertyChanging("PrijateZalohyPosObd");
-                    _PrijateZalohyPosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _PrijateZalohyPosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("PrijateZalohyPosObd");
                     OnPrijateZalohyPosObdChanged();
                 }
@@ -1223,7 +1223,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavDoSplAktObd
         {
@@ -1237,7 +1237,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavDoSplAktObdChanging(value);
                     ReportPropertyChanging("ZavDoSplAktObd");
-                    _ZavDoSplAktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavDoSplAktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavDoSplAktObd");
                     OnZavDoSplAktObdChanged();
                 }
@@ -1250,7 +1250,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavDoSplAktObdP
         {
@@ -1264,7 +1264,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavDoSplAktObdPChanging(value);
                     ReportPropertyChanging("ZavDoSplAktObdP");
-                    _ZavDoSplAktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavDoSplAktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavDoSplAktObdP");
                     OnZavDoSplAktObdPChanged();
                 }
@@ -1277,7 +1277,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavDoSplPosObd
         {
@@ -1291,7 +1291,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavDoSplPosObdChanging(value);
                     ReportPropertyChanging("ZavDoSplPosObd");
-                    _ZavDoSplPosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavDoSplPosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavDoSplPosObd");
                     OnZavDoSplPosObdChanged();
                 }
@@ -1304,7 +1304,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavDoSplPosObdP
         {
@@ -1318,7 +1318,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavDoSplPosObdPChanging(value);
                     ReportPropertyChanging("ZavDoSplPosObdP");
-                    _ZavDoSplPosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavDoSplPosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavDoSplPosObdP");
                     OnZavDoSplPosObdPChanged();
                 }
@@ -1331,7 +1331,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavObchStykAktObd
         {
@@ -1345,7 +1345,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavObchStykAktObdChanging(value);
                     ReportPropertyChanging("ZavObchStykAktObd");
-                    _ZavObchStykAktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavObchStykAktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavObchStykAktObd");
                     OnZavObchStykAktObdChanged();
                 }
@@ -1358,7 +1358,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavObchStykPosObd
         {
@@ -1372,7 +1372,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavObchStykPosObdChanging(value);
                     ReportPropertyChanging("ZavObchStykPosObd");
-                    _ZavObchStykPosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavObchStykPosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavObchStykPosObd");
                     OnZavObchStykPosObdChanged();
                 }
@@ -1385,7 +1385,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplAktObd
         {
@@ -1399,7 +1399,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplAktObdChanging(value);
                     ReportPropertyChanging("ZavPoSplAktObd");
-                    _ZavPoSplAktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplAktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplAktObd");
                     OnZavPoSplAktObdChanged();
                 }
@@ -1412,7 +1412,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplAktObdP
         {
@@ -1426,7 +1426,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplAktObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplAktObdP");
-                    _ZavPoSplAktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplAktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplAktObdP");
                     OnZavPoSplAktObdPChanged();
                 }
@@ -1439,7 +1439,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo180AktObd
         {
@@ -1453,7 +1453,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo180AktObdChanging(value);
                     ReportPropertyChanging("ZavPoSplDo180AktObd");
-                    _ZavPoSplDo180AktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo180AktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo180AktObd");
                     OnZavPoSplDo180AktObdChanged();
                 }
@@ -1466,7 +1466,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo180AktObdP
         {
@@ -1480,7 +1480,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo180AktObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplDo180AktObdP");
-                    _ZavPoSplDo180AktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo180AktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo180AktObdP");
                     OnZavPoSplDo180AktObdPChanged();
                 }
@@ -1493,7 +1493,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo180PosObd
         {
@@ -1507,7 +1507,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo180PosObdChanging(value);
                     ReportPropertyChanging("ZavPoSplDo180PosObd");
-                    _ZavPoSplDo180PosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo180PosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo180PosObd");
                     OnZavPoSplDo180PosObdChanged();
                 }
@@ -1520,7 +1520,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo180PosObdP
         {
@@ -1534,7 +1534,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo180PosObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplDo180PosObdP");
-                    _ZavPoSplDo180PosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo180PosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo180PosObdP");
                     OnZavPoSplDo180PosObdPChanged();
                 }
@@ -1547,7 +1547,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo30AktObd
         {
@@ -1561,7 +1561,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo30AktObdChanging(value);
                     ReportPropertyChanging("ZavPoSplDo30AktObd");
-                    _ZavPoSplDo30AktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo30AktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo30AktObd");
                     OnZavPoSplDo30AktObdChanged();
                 }
@@ -1574,7 +1574,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo30AktObdP
         {
@@ -1588,7 +1588,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo30AktObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplDo30AktObdP");
-                    _ZavPoSplDo30AktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo30AktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo30AktObdP");
                     OnZavPoSplDo30AktObdPChanged();
                 }
@@ -1601,7 +1601,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo30PosObd
         {
@@ -1615,7 +1615,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo30PosObdChanging(value);
                     ReportPropertyChanging("ZavPoSplDo30PosObd");
-                    _ZavPoSplDo30PosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo30PosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo30PosObd");
                     OnZavPoSplDo30PosObdChanged();
                 }
@@ -1628,7 +1628,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo30PosObdP
         {
@@ -1642,7 +1642,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo30PosObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplDo30PosObdP");
-                    _ZavPoSplDo30PosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo30PosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo30PosObdP");
                     OnZavPoSplDo30PosObdPChanged();
                 }
@@ -1655,7 +1655,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo360AktObd
         {
@@ -1669,7 +1669,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo360AktObdChanging(value);
                     ReportPropertyChanging("ZavPoSplDo360AktObd");
-                    _ZavPoSplDo360AktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo360AktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo360AktObd");
                     OnZavPoSplDo360AktObdChanged();
                 }
@@ -1682,7 +1682,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo360AktObdP
         {
@@ -1696,7 +1696,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo360AktObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplDo360AktObdP");
-                    _ZavPoSplDo360AktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo360AktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo360AktObdP");
                     OnZavPoSplDo360AktObdPChanged();
                 }
@@ -1709,7 +1709,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo360PosObd
         {
@@ -1723,7 +1723,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo360PosObdChanging(value);
                     ReportPropertyChanging("ZavPoSplDo360PosObd");
-                    _ZavPoSplDo360PosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo360PosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo360PosObd");
                     OnZavPoSplDo360PosObdChanged();
                 }
@@ -1736,7 +1736,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo360PosObdP
         {
@@ -1750,7 +1750,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo360PosObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplDo360PosObdP");
-                    _ZavPoSplDo360PosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo360PosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo360PosObdP");
                     OnZavPoSplDo360PosObdPChanged();
                 }
@@ -1763,7 +1763,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo90AktObd
         {
@@ -1777,7 +1777,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo90AktObdChanging(value);
                     ReportPropertyChanging("ZavPoSplDo90AktObd");
-                    _ZavPoSplDo90AktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo90AktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo90AktObd");
                     OnZavPoSplDo90AktObdChanged();
                 }
@@ -1790,7 +1790,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo90AktObdP
         {
@@ -1804,7 +1804,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo90AktObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplDo90AktObdP");
-                    _ZavPoSplDo90AktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo90AktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo90AktObdP");
                     OnZavPoSplDo90AktObdPChanged();
                 }
@@ -1817,7 +1817,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo90PosObd
         {
@@ -1831,7 +1831,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo90PosObdChanging(value);
                     ReportPropertyChanging("ZavPoSplDo90PosObd");
-                    _ZavPoSplDo90PosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo90PosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo90PosObd");
                     OnZavPoSplDo90PosObdChanged();
                 }
@@ -1844,7 +1844,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplDo90PosObdP
         {
@@ -1858,7 +1858,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplDo90PosObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplDo90PosObdP");
-                    _ZavPoSplDo90PosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplDo90PosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplDo90PosObdP");
                     OnZavPoSplDo90PosObdPChanged();
                 }
@@ -1871,7 +1871,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplNad360AktObd
         {
@@ -1885,7 +1885,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplNad360AktObdChanging(value);
                     ReportPropertyChanging("ZavPoSplNad360AktObd");
-                    _ZavPoSplNad360AktObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplNad360AktObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplNad360AktObd");
                     OnZavPoSplNad360AktObdChanged();
                 }
@@ -1898,7 +1898,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplNad360AktObdP
         {
@@ -1912,7 +1912,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplNad360AktObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplNad360AktObdP");
-                    _ZavPoSplNad360AktObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplNad360AktObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplNad360AktObdP");
                     OnZavPoSplNad360AktObdPChanged();
                 }
@@ -1925,7 +1925,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplNad360PosObd
         {
@@ -1939,7 +1939,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplNad360PosObdChanging(value);
                     ReportPropertyChanging("ZavPoSplNad360PosObd");
-                    _ZavPoSplNad360PosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplNad360PosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplNad360PosObd");
                     OnZavPoSplNad360PosObdChanged();
                 }
@@ -1952,7 +1952,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplNad360PosObdP
         {
@@ -1966,7 +1966,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplNad360PosObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplNad360PosObdP");
-                    _ZavPoSplNad360PosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplNad360PosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplNad360PosObdP");
                     OnZavPoSplNad360PosObdPChanged();
                 }
@@ -1979,7 +1979,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplPosObd
         {
@@ -1993,7 +1993,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplPosObdChanging(value);
                     ReportPropertyChanging("ZavPoSplPosObd");
-                    _ZavPoSplPosObd = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplPosObd = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplPosObd");
                     OnZavPoSplPosObdChanged();
                 }
@@ -2006,7 +2006,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.Decimal> ZavPoSplPosObdP
         {
@@ -2020,7 +2020,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnZavPoSplPosObdPChanging(value);
                     ReportPropertyChanging("ZavPoSplPosObdP");
-                    _ZavPoSplPosObdP = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _ZavPoSplPosObdP = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("ZavPoSplPosObdP");
                     OnZavPoSplPosObdPChanged();
                 }
@@ -2033,7 +2033,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> Created
         {
@@ -2047,7 +2047,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnCreatedChanging(value);
                     ReportPropertyChanging("Created");
-                    _Created = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Created = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Created");
                     OnCreatedChanged();
                 }
@@ -2060,7 +2060,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CreatedBy
         {
@@ -2074,7 +2074,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnCreatedByChanging(value);
                     ReportPropertyChanging("CreatedBy");
-                    _CreatedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                    _CreatedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                     ReportPropertyChanged("CreatedBy");
                     OnCreatedByChanged();
                 }
@@ -2087,7 +2087,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public Nullable<global::System.DateTime> Modified
         {
@@ -2101,7 +2101,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnModifiedChanging(value);
                     ReportPropertyChanging("Modified");
-                    _Modified = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Modified = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Modified");
                     OnModifiedChanged();
                 }
@@ -2114,7 +2114,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute()]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ModifiedBy
         {
@@ -2128,7 +2128,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnModifiedByChanging(value);
                     ReportPropertyChanging("ModifiedBy");
-                    _ModifiedBy = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                    _ModifiedBy = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                     ReportPropertyChanged("ModifiedBy");
                     OnModifiedByChanged();
                 }
@@ -2141,7 +2141,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Boolean Isactive
         {
@@ -2155,7 +2155,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 {
                     OnIsactiveChanging(value);
                     ReportPropertyChanging("Isactive");
-                    _Isactive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Isactive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Isactive");
                     OnIsactiveChanged();
                 }

@@ -1,5 +1,5 @@
 using NORSATIX.Privivel.Common.Lists;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using NORSATIX.Privivel.Common.Utils;
 using NORSATIX.Privivel.CreditTool.Common;
 
