@@ -20,6 +20,7 @@ namespace NORSATIX.Privivel.Example
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
             CreateDatabase(Path.Combine(folder, "example.db"), "schema.sql", "data.sql");
             CreateDatabase(Path.Combine(folder, "registers.db"), "registers.sql", "registers-data.sql");
+            CreateDatabase(Path.Combine(folder, "credittool.db"), "credittool.sql");
 
             Console.WriteLine("J1 users of role Analytik: " + string.Join(", ", CommonUserDirectory.GetUsersByRole("Analytik").Select(u => u.ShortName)));
             Console.WriteLine("J1 users 1 and 2 share a group: " + CommonUserDirectory.AreUsersInSameGroup(1, 2));
@@ -40,6 +41,16 @@ namespace NORSATIX.Privivel.Example
             Console.WriteLine("J12 BasicInfo changed: " + stored.WasChanged(edited));
             stored.Update(edited, "svoboda");
             Console.WriteLine("J12 after Update: employees " + stored.Employeesactual + ", modified by " + stored.Modifyby + ", changed: " + stored.WasChanged(edited) + ", new NACE code: " + stored.NewNaceCode);
+            using (var context = new CreditToolEntities())
+            {
+                context.AddToBasicInfos(new BasicInfo { IdbasicInfo = 1, IdDocument = 2285, Fipo = "s.r.o.", Employeesactual = 45, Created = context.GetDatabaseTime(), Createdby = "novak" });
+                context.SaveChanges();
+            }
+            using (var context = new CreditToolEntities())
+            {
+                var info = context.BasicInfos.Single(b => b.IdbasicInfo == 1);
+                Console.WriteLine("J11 BasicInfo read back: document " + info.IdDocument + ", " + info.Fipo + ", employees " + info.Employeesactual + ", created " + info.Created + " by " + info.Createdby);
+            }
             Console.WriteLine("J10 statuses: " + string.Join(", ", Bll.StatusCache.Select(s => s.Name)) + "; user: " + Bll.CurrentUserName);
         }
 
