@@ -36,6 +36,16 @@ namespace NORSATIX.Privivel.Tests
             }
         }
 
+        public object Scalar(string file, string sql)
+        {
+            using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(Folder, file)))
+            using (var command = new SQLiteCommand(sql, connection))
+            {
+                connection.Open();
+                return command.ExecuteScalar();
+            }
+        }
+
         public static TestDatabase Common(string data = null)
         {
             var database = new TestDatabase().Script("common.db", "schema.sql");

@@ -8,7 +8,10 @@ using NORSATIX.Privivel.Web.UI.Controls;
 
 namespace NORSATIX.Privivel.Dotazniky.Controls.QuestionControls
 {
-    public delegate void IsIrrelevantChangedEventHandler(object sender, EventArgs e);
+    /// <summary>
+    /// Signature for handlers told when a question control's not-applicable state changes.
+    /// </summary>
+    public delegate void IsIrrelevantChangedEventHandler(QuestionControl sender, IsIrrelevantChangedEventArgs e);
 
 
     public class AnswerInfo
