@@ -12,9 +12,7 @@ namespace NORSATIX.Privivel.Tests
 
         private static TestDatabase RegisterDatabase(string data)
         {
-            var database = new TestDatabase().Script("registers.db", "registers.sql");
-            database.Execute("registers.db", data);
-            return database;
+            return TestDatabase.Create("registers.db", "registers.sql", data);
         }
 
         [Fact]

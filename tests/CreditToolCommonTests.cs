@@ -19,7 +19,7 @@ INSERT INTO RM_RCBPARAM VALUES (500001, 'Šablona chybí');";
         [Fact]
         public void UserDirectoryFindsUsersOfRoleSharedGroupsAndOneUser()
         {
-            using (TestDatabase.Common(Directory))
+            using (TestDatabase.Create("common.db", "schema.sql", Directory))
             {
                 Assert.Equal(new[] { "novak", "svoboda" }, CommonUserDirectory.GetUsersByRole("Analytik").Select(u => u.ShortName));
                 Assert.Empty(CommonUserDirectory.GetUsersByRole("Nikdo"));
@@ -32,7 +32,7 @@ INSERT INTO RM_RCBPARAM VALUES (500001, 'Šablona chybí');";
         [Fact]
         public void SubjectDirectoryFindsPartnerByIdNameAndIco()
         {
-            using (TestDatabase.Common(Directory))
+            using (TestDatabase.Create("common.db", "schema.sql", Directory))
             {
                 Assert.Equal("Beta a.s.", SubjectDirectoryAdapter.GetPartnerByIdPartner(200, "novak").Name);
                 Assert.Equal(100, SubjectDirectoryAdapter.FindPartnerByIdent("Alfa s.r.o.", "novak"));
@@ -71,7 +71,7 @@ INSERT INTO RM_RCBPARAM VALUES (500001, 'Šablona chybí');";
         [Fact]
         public void WebHostReadsMissingSablonaMessageOnceAndMapsXsltPath()
         {
-            using (var database = TestDatabase.Common(Directory))
+            using (var database = TestDatabase.Create("common.db", "schema.sql", Directory))
             {
                 var host = WebHost.Create(database.Folder, @"<configuration>
   <connectionStrings><add name=""CommonDB"" connectionString=""Data Source=" + Path.Combine(database.Folder, "common.db") + @""" /></connectionStrings>

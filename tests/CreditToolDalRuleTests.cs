@@ -70,9 +70,8 @@ namespace NORSATIX.Privivel.Tests
         [Fact]
         public void ImportValidityAndCurrencyCodeReadTheCurrencyRegister()
         {
-            using (var database = new TestDatabase().Script("registers.db", "registers.sql"))
+            using (TestDatabase.Create("registers.db", "registers.sql", "INSERT INTO Currency VALUES (1, 'EUR', 1, '2000-01-01 00:00:00', NULL)"))
             {
-                database.Execute("registers.db", "INSERT INTO Currency VALUES (1, 'EUR', 1, '2000-01-01 00:00:00', NULL)");
                 Assert.Equal("EUR", new ZadZavNeuvedVRozv { IdMena = 1 }.Mena);
                 Assert.True(new ZadZavNeuvedVRozv { IdMena = 1 }.IsValidForImport);
                 Assert.Equal(string.Empty, new ZadZavNeuvedVRozv { IdMena = 5 }.Mena);

@@ -14,7 +14,7 @@ namespace NORSATIX.Privivel.Tests
     {
         private static TestDatabase CreditToolDatabase()
         {
-            return new TestDatabase().Script("credittool.db", "credittool.sql");
+            return TestDatabase.Create("credittool.db", "credittool.sql");
         }
 
         public static IEnumerable<object[]> EntitySets()

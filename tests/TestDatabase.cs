@@ -28,29 +28,32 @@ namespace NORSATIX.Privivel.Tests
 
         public void Execute(string file, string sql)
         {
-            using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(Folder, file)))
-            using (var command = new SQLiteCommand(sql, connection))
-            {
-                connection.Open();
-                command.ExecuteNonQuery();
-            }
+            Run(file, sql, command => command.ExecuteNonQuery());
         }
 
         public object Scalar(string file, string sql)
         {
+            return Run(file, sql, command => command.ExecuteScalar());
+        }
+
+        private T Run<T>(string file, string sql, Func<SQLiteCommand, T> execute)
+        {
             using (var connection = new SQLiteConnection("Data Source=" + Path.Combine(Folder, file)))
             using (var command = new SQLiteCommand(sql, connection))
             {
                 connection.Open();
-                return command.ExecuteScalar();
+                return execute(command);
             }
         }
 
-        public static TestDatabase Common(string data = null)
+        /// <summary>
+        /// A database file made from a shipped schema script, with the test's own rows when given.
+        /// </summary>
+        public static TestDatabase Create(string file, string scriptName, string data = null)
         {
-            var database = new TestDatabase().Script("common.db", "schema.sql");
+            var database = new TestDatabase().Script(file, scriptName);
             if (data != null)
-                database.Execute("common.db", data);
+                database.Execute(file, data);
             return database;
         }
 
