@@ -18,8 +18,8 @@ namespace NORSATIX.Privivel.Example
         {
             var folder = AppDomain.CurrentDomain.BaseDirectory;
             AppDomain.CurrentDomain.SetData("DataDirectory", folder);
-            CreateDatabase(Path.Combine(folder, "example.db"), "schema.sql", "data.sql");
-            CreateDatabase(Path.Combine(folder, "registers.db"), "registers.sql", "registers-data.sql");
+            CreateDatabase(Path.Combine(folder, "example.db"), "schema.sql", "schema-sample.sql");
+            CreateDatabase(Path.Combine(folder, "registers.db"), "registers.sql", "registers-sample.sql");
             CreateDatabase(Path.Combine(folder, "credittool.db"), "credittool.sql");
 
             Console.WriteLine("J1 users of role Analytik: " + string.Join(", ", CommonUserDirectory.GetUsersByRole("Analytik").Select(u => u.ShortName)));

@@ -1,4 +1,4 @@
--- Sample rows for the library example.
+-- Sample rows for the web start and the library example.
 INSERT INTO USERS VALUES (1, 'novak'), (2, 'svoboda'), (3, 'dvorak');
 INSERT INTO GROUPS VALUES (10, 'Analytik'), (20, 'Schvalovatel');
 INSERT INTO USER_GROUPS VALUES (1, 10), (2, 10), (3, 20);
