@@ -9,17 +9,16 @@ namespace NORSATIX.Privivel.Tests
 {
     public class CreditToolCommonTests
     {
-        private const string Directory = @"
-INSERT INTO USERS VALUES (1, 'novak'), (2, 'svoboda'), (3, 'dvorak');
-INSERT INTO GROUPS VALUES (10, 'Analytik'), (20, 'Schvalovatel');
-INSERT INTO USER_GROUPS VALUES (1, 10), (2, 10), (3, 20);
-INSERT INTO PARTNERS VALUES (100, 'Alfa s.r.o.', '12345678'), (200, 'Beta a.s.', '87654321');
-INSERT INTO RM_RCBPARAM VALUES (500001, 'Šablona chybí');";
+        // The directory database with the shipped sample rows.
+        private static TestDatabase Directory()
+        {
+            return TestDatabase.Create("common.db", "schema.sql").Script("common.db", "schema-sample.sql");
+        }
 
         [Fact]
         public void UserDirectoryFindsUsersOfRoleSharedGroupsAndOneUser()
         {
-            using (TestDatabase.Create("common.db", "schema.sql", Directory))
+            using (Directory())
             {
                 Assert.Equal(new[] { "novak", "svoboda" }, CommonUserDirectory.GetUsersByRole("Analytik").Select(u => u.ShortName));
                 Assert.Empty(CommonUserDirectory.GetUsersByRole("Nikdo"));
@@ -32,7 +31,7 @@ INSERT INTO RM_RCBPARAM VALUES (500001, 'Šablona chybí');";
         [Fact]
         public void SubjectDirectoryFindsPartnerByIdNameAndIco()
         {
-            using (TestDatabase.Create("common.db", "schema.sql", Directory))
+            using (Directory())
             {
                 Assert.Equal("Beta a.s.", SubjectDirectoryAdapter.GetPartnerByIdPartner(200, "novak").Name);
                 Assert.Equal(100, SubjectDirectoryAdapter.FindPartnerByIdent("Alfa s.r.o.", "novak"));
@@ -71,17 +70,17 @@ INSERT INTO RM_RCBPARAM VALUES (500001, 'Šablona chybí');";
         [Fact]
         public void WebHostReadsMissingSablonaMessageOnceAndMapsXsltPath()
         {
-            using (var database = TestDatabase.Create("common.db", "schema.sql", Directory))
+            using (var database = Directory())
             {
                 var host = WebHost.Create(database.Folder, @"<configuration>
   <connectionStrings><add name=""CommonDB"" connectionString=""Data Source=" + Path.Combine(database.Folder, "common.db") + @""" /></connectionStrings>
   <appSettings><add key=""CreditTool_XSLT_KvalitativniOtazky"" value=""~/App/CreditTool/Export.xslt"" /></appSettings>
   <system.web><hostingEnvironment shadowCopyBinAssemblies=""false"" /></system.web>
 </configuration>");
-                Assert.Equal("Šablona chybí", host.Run(() => GlobalParameters.MissingSablonaErrorMessage));
+                Assert.Equal("Šablona pro tento typ žádosti chybí.", host.Run(() => GlobalParameters.MissingSablonaErrorMessage));
                 database.Execute("common.db", "UPDATE RM_RCBPARAM SET SVALUE = 'jiný text'");
-                Assert.Equal("Šablona chybí", host.Run(() => GlobalParameters.MissingSablonaErrorMessage));
-                Assert.Equal("Šablona chybí", host.Run(() => (string)HttpContext.Current.Cache["MissingSablonaErrorMessage"]));
+                Assert.Equal("Šablona pro tento typ žádosti chybí.", host.Run(() => GlobalParameters.MissingSablonaErrorMessage));
+                Assert.Equal("Šablona pro tento typ žádosti chybí.", host.Run(() => (string)HttpContext.Current.Cache["MissingSablonaErrorMessage"]));
                 Assert.Equal(Path.Combine(database.Folder, "App", "CreditTool", "Export.xslt"), host.Run(() => GlobalParameters.XsltTemplatePregradingExport));
                 Assert.Equal("GlobalParameters - Nepovedlo se načíst hodnotu CreditTool_AdresarSablon z web.config",
                     host.Run(() => Record.Exception(() => GlobalParameters.AdresarSablon).Message));
