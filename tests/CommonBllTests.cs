@@ -23,10 +23,12 @@ INSERT INTO Status VALUES (1, 1, 'A valid to the date', 1, '2026-03-01 00:00:00'
 INSERT INTO Status VALUES (2, 2, 'B starts after', 1, '2026-03-11 00:00:00', NULL);
 INSERT INTO Status VALUES (3, 3, 'C inactive', 0, '2026-01-01 00:00:00', NULL);
 INSERT INTO Status VALUES (4, 4, 'D open', 1, '2026-01-01 00:00:00', NULL);
-INSERT INTO Status VALUES (5, 5, 'E ended', 1, '2020-01-01 00:00:00', '2021-01-01 00:00:00');"))
+INSERT INTO Status VALUES (5, 5, 'E ended', 1, '2020-01-01 00:00:00', '2021-01-01 00:00:00');
+INSERT INTO CollateralTypeMidas VALUES (1, 'M1', 'Midas open', 1, '2026-01-01 00:00:00', NULL), (2, 'M2', 'Midas ended', 1, '2026-01-01 00:00:00', '2026-02-01 00:00:00');"))
             {
                 Assert.Equal(new[] { "A valid to the date", "D open" }, Registers.GetStatusList(Date).Select(x => x.Name));
                 Assert.Equal(new[] { "B starts after", "D open" }, Registers.GetStatusList(null).Select(x => x.Name));
+                Assert.Equal(new[] { "Midas open" }, Registers.GetCollateralTypeMidasList(Date).Select(x => x.Name));
             }
         }
 
@@ -82,6 +84,7 @@ INSERT INTO WeekOfTheMonth VALUES (1, 'L', 'Poslední', 1, '2026-01-01 00:00:00'
                 Assert.Equal(new[] { "X", "M", "Q" }, Registers.GetFrequencyList(Date).Select(x => x.Code));
                 Assert.Equal(new[] { "X", "M", "Q", "B" }, Registers.GetFrequencyList(true, Date).Select(x => x.Code));
                 Assert.Equal(new[] { "1", "2", "L" }, Registers.GetWeekOfTheMonthList(Date).Select(x => x.Code));
+                Assert.Equal("Q", RegisterConfiguration.GetFrequencyConfig().Codes[1].Code);
             }
         }
 

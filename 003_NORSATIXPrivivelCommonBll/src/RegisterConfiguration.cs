@@ -33,11 +33,11 @@ namespace NORSATIX.Privivel.Common.Bll
 
     public class RegisterConfigurationCodeCollection : ConfigurationElementCollection
     {
-        public RegisterConfigurationCodeCollection this[int index]
+        public RegisterConfigurationCode this[int index]
         {
             get
             {
-                return BaseGet(index) as RegisterConfigurationCodeCollection;
+                return BaseGet(index) as RegisterConfigurationCode;
             }
 
             set

@@ -500,15 +500,10 @@ namespace NORSATIX.Privivel.Common.Bll
             }
         }
 
-        /// <summary>
-        /// Unlike the other lists there is no null fallback for ValidTo. A row with a null ValidTo
-        /// fails the comparison and is never returned here, so only rows with an explicit end date
-        /// appear.
-        /// </summary>
         public static List<CollateralTypeMidas> GetCollateralTypeMidasList(RegistersEntities context, DateTime? date)
         {
             return context.CollateralTypeMidas
-                    .Where(result => result.IsActive && result.ValidFrom <= (date ?? DateTime.Now) && (date ?? DateTime.Now) <= result.ValidTo)
+                    .Where(result => result.IsActive && result.ValidFrom <= (date ?? DateTime.Now) && (date ?? DateTime.Now) <= (result.ValidTo ?? date ?? DateTime.Now))
                     .OrderBy(result => result.Name)
                     .ToList();
         }
