@@ -115,6 +115,10 @@ namespace NORSATIX.Privivel.Tests
             stored.EntityKey = new System.Data.Entity.Core.EntityKey("CreditToolEntities.Codebooks", "Idcodebook", 1M);
             stored.UpdateAttributes(new Codebook { Idcodebook = 1, Code = "N", Name = "Ne", Validto = new DateTime(2030, 1, 1) });
             Assert.Equal(new object[] { "N", "Ne", new DateTime(2030, 1, 1), 1M }, new object[] { stored.Code, stored.Name, stored.Validto, stored.EntityKey.EntityKeyValues[0].Value });
+
+            var template = new Sablona { IdSablona = 1, NazevSouboru = "a.xlsx", ZpusobPouziti = "A" };
+            template.UpdateAttributes(new Sablona { IdSablona = 1, NazevSouboru = "b.xlsx", ZpusobPouziti = "A", FileAsBytes = new byte[] { 1, 2 } });
+            Assert.Equal(new byte[] { 1, 2 }, template.FileAsBytes);
         }
 
         [Fact]
@@ -145,6 +149,8 @@ namespace NORSATIX.Privivel.Tests
                 Assert.Equal("5,0", new PregradingCalculation { PregradingSummaryMark = "5" }.GetDisplayPregradingSummaryMark());
                 Assert.Equal("B+", new PregradingCalculation { PregradingSummaryMark = "B+" }.GetDisplayPregradingSummaryMark());
                 Assert.Equal(string.Empty, new PregradingCalculation().GetDisplayPregradingSummaryMark());
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("en-US");
+                Assert.Equal("1 234,6", new PregradingCalculation { PregradingSummaryMark = "1234.56" }.GetDisplayPregradingSummaryMark());
             }
             finally
             {

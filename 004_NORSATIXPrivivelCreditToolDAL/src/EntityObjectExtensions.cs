@@ -11,14 +11,14 @@ namespace NORSATIX.Privivel.CreditTool.DAL
     {
         /// <summary>
         /// Only properties whose type has one of these base types are copied, which in practice
-        /// means value types such as int, DateTime and nullables, plus direct subclasses of Object
-        /// such as string.
+        /// means value types such as int, DateTime and nullables, direct subclasses of Object
+        /// such as string, and arrays such as byte[].
         /// </summary>
         private static List<string> processedTypes;
 
         static EntityObjectExtensions()
         {
-            processedTypes = new List<string> { "System.ValueType", "System.ObjectType", "System.Object" };
+            processedTypes = new List<string> { "System.ValueType", "System.ObjectType", "System.Object", "System.Array" };
         }
 
         /// <summary>

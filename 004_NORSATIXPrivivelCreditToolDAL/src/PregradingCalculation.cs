@@ -679,10 +679,9 @@ namespace NORSATIX.Privivel.CreditTool.DAL
                 return string.Empty;
             try
             {
-                // The comma swap matters only if the current culture uses a comma as its decimal
-                // separator; under a culture that groups with commas, "3,5" parses as 35, not 3.5.
-                // A value already written with a comma passes through unchanged.
-                var d = Convert.ToDecimal(PregradingSummaryMark.Replace('.',','));
+                // A comma is taken as the decimal point, like a point, whatever the current
+                // culture: "3,5" and "3.5" both parse as 3.5.
+                var d = Convert.ToDecimal(PregradingSummaryMark.Replace(',','.'), CultureInfo.InvariantCulture);
 
                 // A fresh NumberFormatInfo is built on each call, so the output does not depend on
                 // the culture of the thread that renders it.
