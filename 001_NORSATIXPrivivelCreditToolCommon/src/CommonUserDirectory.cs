@@ -15,7 +15,7 @@ namespace NORSATIX.Privivel.CreditTool.Common
             List<User> listOfCollectedUsers;
             // Only the collected user list is returned; the call's own result value is not
             // inspected.
-            var result = UserDirectory.GetUsersInGroups(Db.GetConnectionDB(), new List<string> { roleName}, out listOfCollectedUsers);
+            UserDirectory.GetUsersInGroups(Db.GetConnectionDB(), new List<string> { roleName}, out listOfCollectedUsers);
 
             return listOfCollectedUsers.AsEnumerable();
         }

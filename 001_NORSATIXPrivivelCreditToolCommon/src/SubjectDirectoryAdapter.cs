@@ -25,13 +25,13 @@ namespace NORSATIX.Privivel.CreditTool.Common
             var conn = DatabaseConnections.GetConnectionDB();
             // The same text is offered both as name and as IČO, so one input field can search
             // either.
-            var resultJmeno = new SubjectDirectory.SearchMask { Attribute = SubjectDirectory.MaskAttribute.DPJmeno.ToString(), Value = ident };
-            var resultIco = new SubjectDirectory.SearchMask { Attribute = SubjectDirectory.MaskAttribute.DPIco.ToString(), Value = ident };
+            var maskJmeno = new SubjectDirectory.SearchMask { Attribute = SubjectDirectory.MaskAttribute.DPJmeno.ToString(), Value = ident };
+            var maskIco = new SubjectDirectory.SearchMask { Attribute = SubjectDirectory.MaskAttribute.DPIco.ToString(), Value = ident };
 
             string errormessage;
             // The limit of 1 means the first match wins when several partners fit; the error
             // message output is not checked here.
-            List<Partner> findPartners = SubjectDirectory.SearchPartners(conn, new SubjectDirectory.SearchMask[] { resultJmeno, resultIco }, 1, out errormessage, userName);
+            List<Partner> findPartners = SubjectDirectory.SearchPartners(conn, new SubjectDirectory.SearchMask[] { maskJmeno, maskIco }, 1, out errormessage, userName);
 
             // No match gives null rather than an exception, so callers must handle a missing
             // partner.
