@@ -145,11 +145,10 @@ namespace NORSATIX.Privivel.Dotazniky.Controls
                 switch (question.Templatequestion.Controlitem.Code)
                 {
                     case Control_SingleSelect:
-                        var ctrl1 = new SingleSelectControl
+                        ctrl = new SingleSelectControl
                         {
                             ShowCommentField = false,
                         };
-                        ctrl = ctrl1;
                         break;
 
                     case Control_SingleSelectWithComment:
@@ -157,16 +156,14 @@ namespace NORSATIX.Privivel.Dotazniky.Controls
                     // in their stored code.
                     case Control_SingleSelectWithComment2:
 
-                        var ctrl2 = new SingleSelectControl
+                        ctrl = new SingleSelectControl
                         {
                             ShowCommentField = true
                         };
-                        ctrl = ctrl2;
                         break;
 
                     case Control_Comment:
-                        var ctrl3 = new CommentControl();
-                        ctrl = ctrl3;
+                        ctrl = new CommentControl();
                         break;
                 }
 

@@ -96,7 +96,7 @@ namespace NORSATIX.Privivel.Dotazniky.Bll
         /// <summary>
         /// Points the answer at the chosen template answer; a missing answer is created from it.
         /// </summary>
-        public static void UpdateAnswerFromTemplate2(ref Answer answer, Templateanswer templateAnswer)
+        public static void UpdateAnswerFromTemplate(ref Answer answer, Templateanswer templateAnswer)
         {
             if (answer == null)
             {

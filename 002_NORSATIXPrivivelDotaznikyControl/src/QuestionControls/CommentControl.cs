@@ -30,7 +30,7 @@ namespace NORSATIX.Privivel.Dotazniky.Controls.QuestionControls
             textBox.ReadOnlyCssClass = QuestionnaireControl.ReadOnlyCommentTextBoxCss;
             textBox.EditableCssClass = QuestionnaireControl.EditableCommentTextBoxCss;
 
-            textBox.ID = GetControlId2("tb");
+            textBox.ID = GetTemplateQuestionControlId("tb");
 
             // Sets the checkbox from the stored flag, which also fires the change event during
             // control creation.

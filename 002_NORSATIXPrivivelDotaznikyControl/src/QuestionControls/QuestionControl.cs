@@ -169,7 +169,7 @@ namespace NORSATIX.Privivel.Dotazniky.Controls.QuestionControls
 
         public abstract void UpdateData(Question question, DotaznikyEntities context);
 
-        protected string GetControlId2(string type)
+        protected string GetTemplateQuestionControlId(string type)
         {
             // Adds the template question id so the control id stays unique even when several
             // controls share the same type name.

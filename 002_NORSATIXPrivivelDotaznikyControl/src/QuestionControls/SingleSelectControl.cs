@@ -32,12 +32,12 @@ namespace NORSATIX.Privivel.Dotazniky.Controls.QuestionControls
             ph.AddLiteral(string.Format("<tr><td colspan=\"3\" class=\"{0}\">", QuestionnaireControl.AnswerCss));
 
             this.radioButtonList = new ExtendedRadioButtonList();
-            this.radioButtonList.ID = GetControlId2("rb");
+            this.radioButtonList.ID = GetTemplateQuestionControlId("rb");
 
             var firstAnswer = Question.Answers.FirstOrDefault();
 
             bool isAnswerDone = false;
-            bool isChecked = false;
+            bool isCommentMandatory = false;
             // Items follow Answerindex order. In view mode with ShowSimpleAnswersIfReadOnly, only
             // the saved answer is listed; the other options are skipped before an AnswerInfo or
             // list item is made for them.
@@ -54,7 +54,7 @@ namespace NORSATIX.Privivel.Dotazniky.Controls.QuestionControls
                             isAnswerDone = true;
                             // Remembers whether the saved answer requires a comment, so an empty
                             // comment can raise the mark below.
-                            isChecked = templateAnswer.Ismandatorycomment;
+                            isCommentMandatory = templateAnswer.Ismandatorycomment;
                         }
                         else
                         {
@@ -98,7 +98,7 @@ namespace NORSATIX.Privivel.Dotazniky.Controls.QuestionControls
             this.textBox.TextMode = TextBoxMode.MultiLine;
             textBox.ReadOnlyCssClass = QuestionnaireControl.ReadOnlyCommentTextBoxCss;
             textBox.EditableCssClass = QuestionnaireControl.EditableCommentTextBoxCss;
-            this.textBox.ID = GetControlId2("tb");
+            this.textBox.ID = GetTemplateQuestionControlId("tb");
             this.phComment.AddControl(textBox);
             this.phComment.AddLiteral("</td></tr>");
 
@@ -131,7 +131,7 @@ namespace NORSATIX.Privivel.Dotazniky.Controls.QuestionControls
 
             // The mark shows when the question is applicable and either a mandatory question has
             // no saved answer, or the saved answer requires a comment and the comment is empty.
-            if (!IsIrrelevant && ((Question.Templatequestion.Ismandatory && !isAnswerDone) || ((isChecked) && (string.IsNullOrEmpty(textBox.Text)))))
+            if (!IsIrrelevant && ((Question.Templatequestion.Ismandatory && !isAnswerDone) || ((isCommentMandatory) && (string.IsNullOrEmpty(textBox.Text)))))
             {
                 ShowMark();
             }
@@ -205,7 +205,7 @@ namespace NORSATIX.Privivel.Dotazniky.Controls.QuestionControls
 
                 question.IsIrrelevant = false;
 
-                AnswerBll.UpdateAnswerFromTemplate2(ref firstAnswer, templateAnswer);
+                AnswerBll.UpdateAnswerFromTemplate(ref firstAnswer, templateAnswer);
 
                 if (phComment.Visible)
                 {
