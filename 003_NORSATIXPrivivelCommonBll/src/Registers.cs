@@ -98,8 +98,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetStatusById(context, id);
-                return result;
+                return GetStatusById(context, id);
             }
         }
 
@@ -120,8 +119,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetFrequencyById(context, id);
-                return result;
+                return GetFrequencyById(context, id);
             }
         }
 
@@ -236,8 +234,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetFacilityTypeById(context, id);
-                return result;
+                return GetFacilityTypeById(context, id);
             }
         }
 
@@ -282,8 +279,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetParticipationTypeById(context, id);
-                return result;
+                return GetParticipationTypeById(context, id);
             }
         }
 
@@ -299,8 +295,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetAccountTypeById(context, id);
-                return result;
+                return GetAccountTypeById(context, id);
             }
         }
 
@@ -345,8 +340,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetBankById(context, id);
-                return result;
+                return GetBankById(context, id);
             }
         }
 
@@ -391,8 +385,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetCollateralTypeById(context, id);
-                return result;
+                return GetCollateralTypeById(context, id);
             }
         }
 
@@ -411,8 +404,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetCollateralTypeByCode(context, code);
-                return result;
+                return GetCollateralTypeByCode(context, code);
             }
         }
 
@@ -457,8 +449,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetCollateralTypeMidasById(context, id);
-                return result;
+                return GetCollateralTypeMidasById(context, id);
             }
         }
 
@@ -474,8 +465,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetCollateralTypeMidasByCode(context, code);
-                return result;
+                return GetCollateralTypeMidasByCode(context, code);
             }
         }
 
@@ -520,8 +510,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetCollateralStatusById(context, id);
-                return result;
+                return GetCollateralStatusById(context, id);
             }
         }
 
@@ -538,8 +527,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetCollateralStatusByCode(context, code);
-                return result;
+                return GetCollateralStatusByCode(context, code);
             }
         }
 
@@ -584,8 +572,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetCurrencyByCode(context, code);
-                return result;
+                return GetCurrencyByCode(context, code);
             }
         }
 
@@ -602,8 +589,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetCurrencyById(context, id);
-                return result;
+                return GetCurrencyById(context, id);
             }
         }
 
@@ -691,8 +677,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetDayOfTheWeekById(context, id);
-                return result;
+                return GetDayOfTheWeekById(context, id);
             }
         }
 
@@ -728,8 +713,7 @@ namespace NORSATIX.Privivel.Common.Bll
             // For c = 1 the sign is 0 and the key is 8. For c = 0 the sign is 1 and the key is 14.
             // Codes 1..7 therefore come out as 2,3,4,5,6,7,1, moving code 1 to the end. A code 0
             // would go after it.
-            var dayOfTheWeekOrdering = dayOfTheWeek.ToList().OrderBy(x => (((1 + Math.Sign(1 - Convert.ToInt32(x.Code))) * 7) + Convert.ToInt32(x.Code))).ToList();
-            return dayOfTheWeekOrdering.ToList();
+            return dayOfTheWeek.ToList().OrderBy(x => (((1 + Math.Sign(1 - Convert.ToInt32(x.Code))) * 7) + Convert.ToInt32(x.Code))).ToList();
         }
 
         #endregion DayOfTheWeek
@@ -744,8 +728,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetDebitAccountFlagById(context, id);
-                return result;
+                return GetDebitAccountFlagById(context, id);
             }
         }
 
@@ -790,8 +773,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetDrawingPowerTypeById(context, id);
-                return result;
+                return GetDrawingPowerTypeById(context, id);
             }
         }
 
@@ -836,8 +818,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetEventIdById(context, id);
-                return result;
+                return GetEventIdById(context, id);
             }
         }
 
@@ -908,14 +889,13 @@ namespace NORSATIX.Privivel.Common.Bll
             // tracked instance for the same key, so Distinct after ToList collapses an event
             // linked several times to one entry. It compares references, so it only works on
             // materialised entities from this context.
-            var eventIds = (from result in context.EventId
-                           from evtId2evtType in context.EventId2EventType
-                           where result.IsActive && result.ValidFrom <= (date ?? DateTime.Now) && (date ?? DateTime.Now) <= (result.ValidTo ?? date ?? DateTime.Now)
-                           where evtId2evtType.EventType.IdEventType == eventTypeId && evtId2evtType.EventId.IdEventId == result.IdEventId
-                           select result)
-                            .ToList().Distinct().OrderBy(x => x.Name)
-                            .ToList();
-            return eventIds;
+            return (from result in context.EventId
+                    from evtId2evtType in context.EventId2EventType
+                    where result.IsActive && result.ValidFrom <= (date ?? DateTime.Now) && (date ?? DateTime.Now) <= (result.ValidTo ?? date ?? DateTime.Now)
+                    where evtId2evtType.EventType.IdEventType == eventTypeId && evtId2evtType.EventId.IdEventId == result.IdEventId
+                    select result)
+                     .ToList().Distinct().OrderBy(x => x.Name)
+                     .ToList();
         }
         #endregion EventId
 
@@ -929,8 +909,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetEventTypeById(context, id);
-                return result;
+                return GetEventTypeById(context, id);
             }
         }
 
@@ -1022,8 +1001,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetFeeTypeById(context, id);
-                return result;
+                return GetFeeTypeById(context, id);
             }
         }
 
@@ -1068,8 +1046,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetChangeNonDrawingUpById(context, id);
-                return result;
+                return GetChangeNonDrawingUpById(context, id);
             }
         }
 
@@ -1114,8 +1091,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetLinkToById(context, id);
-                return result;
+                return GetLinkToById(context, id);
             }
         }
 
@@ -1137,8 +1113,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetLinkToByCode(context, code);
-                return result;
+                return GetLinkToByCode(context, code);
             }
         }
 
@@ -1178,8 +1153,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetProductClassById(context, id);
-                return result;
+                return GetProductClassById(context, id);
             }
         }
 
@@ -1264,8 +1238,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetProductGroupById(context, id);
-                return result;
+                return GetProductGroupById(context, id);
             }
         }
 
@@ -1310,8 +1283,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetProductPurposeById(context, id);
-                return result;
+                return GetProductPurposeById(context, id);
             }
         }
 
@@ -1355,8 +1327,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetProductTypeById(context, id);
-                return result;
+                return GetProductTypeById(context, id);
             }
         }
 
@@ -1401,8 +1372,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetRateCodeCategoryById(context, id);
-                return result;
+                return GetRateCodeCategoryById(context, id);
             }
         }
 
@@ -1422,8 +1392,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetRateCodeCategoryByRateCodeId(context, id, DateTime.Now);
-                return result;
+                return GetRateCodeCategoryByRateCodeId(context, id, DateTime.Now);
             }
         }
 
@@ -1435,8 +1404,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetRateCodeCategoryByRateCodeId(context, id, date);
-                return result;
+                return GetRateCodeCategoryByRateCodeId(context, id, date);
             }
         }
 
@@ -1526,8 +1494,7 @@ namespace NORSATIX.Privivel.Common.Bll
         {
             using (var context = Bll.CreateContext())
             {
-                var result = GetRateCodeZero(context);
-                return result;
+                return GetRateCodeZero(context);
             }
         }
         
@@ -1548,8 +1515,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetRateCodeById(context, id);
-                return result;
+                return GetRateCodeById(context, id);
             }
         }
 
@@ -1632,8 +1598,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetRepaymentAccountTypeById(context, id);
-                return result;
+                return GetRepaymentAccountTypeById(context, id);
             }
         }
 
@@ -1677,8 +1642,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetRepaymentMoveById(context, id);
-                return result;
+                return GetRepaymentMoveById(context, id);
             }
         }
 
@@ -1723,8 +1687,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetRepaymentScheduleTypeById(context, id);
-                return result;
+                return GetRepaymentScheduleTypeById(context, id);
             }
         }
 
@@ -1769,8 +1732,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetRepricingHolidayHandlingById(context, id);
-                return result;
+                return GetRepricingHolidayHandlingById(context, id);
             }
         }
 
@@ -1820,8 +1782,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetSchemeCodeById(context, id);
-                return result;
+                return GetSchemeCodeById(context, id);
             }
         }
 
@@ -1882,12 +1843,10 @@ namespace NORSATIX.Privivel.Common.Bll
             if (!id.HasValue)
                 return new List<SchemeCode>();
 
-            var schemeCode = context.SchemeCode
+            return context.SchemeCode
                 .Where(result => result.IsActive && result.AccountType.IdAccountType == (long)id && result.ValidFrom <= (date ?? DateTime.Now) && (date ?? DateTime.Now) <= (result.ValidTo ?? date ?? DateTime.Now))
                 .OrderBy(result => result.Name)
                 .ToList();
-
-            return schemeCode;
         }
 
         #endregion SchemeCode
@@ -1902,8 +1861,7 @@ namespace NORSATIX.Privivel.Common.Bll
             }
             using (var context = Bll.CreateContext())
             {
-                var result = GetWeekOfTheMonthById(context, id);
-                return result;
+                return GetWeekOfTheMonthById(context, id);
             }
         }
 
