@@ -17,7 +17,6 @@ namespace NORSATIX.Privivel.CreditTool.DAL
            
             o = ListObjects.FirstOrDefault(a => a.Rowcode == RowName && a.Columncode == ColumnName);
             if (o != null) strResult = o.Value;
-            o = null;
             return strResult;
         }
 
@@ -36,8 +35,8 @@ namespace NORSATIX.Privivel.CreditTool.DAL
             {
                 if (fd.Nvc != null && fd.Wcvpercent != null)
                 { 
-                    decimal val=(decimal)fd.Nvc.Value;
-                    decimal percent = (decimal)fd.Wcvpercent.Value;
+                    decimal val=fd.Nvc.Value;
+                    decimal percent = fd.Wcvpercent.Value;
                     wcvm = wcvm + (val * (percent/100));
                 }            
             }
@@ -54,7 +53,6 @@ namespace NORSATIX.Privivel.CreditTool.DAL
             // A null GroupCode matches only rows whose group code is also null.
             FundingGroup = ListObject.Where(o => o.FundingGroupCode == GroupCode).ToList();
             FundingGroup.SummaryFundingAll(out NominalSummary, out WCVSummary);
-            FundingGroup = null;
             
         }
 

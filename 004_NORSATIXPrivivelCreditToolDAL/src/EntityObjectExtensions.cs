@@ -28,7 +28,6 @@ namespace NORSATIX.Privivel.CreditTool.DAL
         public static void UpdateAttributes(this EntityObject entity, EntityObject modifiedEntity)
         {
             #region Code
-            List<string> listaVlastnosti = new List<string>();
             PropertyInfo[] vlastnostiAktualnihoObjektu = entity.GetType().GetProperties();
             PropertyInfo[] vlastnostiModifikovanehoObjektu = modifiedEntity.GetType()
                                                .GetProperties(BindingFlags.Public | BindingFlags.Instance);

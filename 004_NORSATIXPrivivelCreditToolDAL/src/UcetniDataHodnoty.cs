@@ -24,8 +24,7 @@ namespace NORSATIX.Privivel.CreditTool.DAL
             {
                 // A null array gives null instead of throwing, as in value and unit.
                 if (AccData == null) return null;
-                var e = AccData.Where(ac => ac.Code == code).FirstOrDefault();
-                return e;
+                return AccData.Where(ac => ac.Code == code).FirstOrDefault();
             }
         }
         public double? value(string code)
